@@ -7,8 +7,7 @@ namespace Unity.VisualScripting.Generated.Aot
     /// code for them, since such platforms cannot produce that code at run time. Preserve on the
     /// class keeps the type through managed code stripping even when no call site reaches it.
     /// </summary>
-    [UnityEngine.Scripting.Preserve]
-    public class AotStubs
+    public partial class AotStubs
     {
         /// <summary>
         /// The name pairs a component with op_Equality, the metadata name C# gives to ==. The

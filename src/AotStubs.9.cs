@@ -14,8 +14,7 @@ namespace Unity.VisualScripting.Generated.Aot
 	/// code stripping does not remove them as unreferenced, which would remove those uses with
 	/// them.
 	/// </summary>
-	[Preserve]
-	public class AotStubs
+	public partial class AotStubs
 	{
 		/// <summary>
 		/// Keeps UnityEngine.Object's == and the two-operand invoker, so a graph comparing
