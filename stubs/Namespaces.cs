@@ -10,8 +10,6 @@ namespace UnityEngine.Profiling { public static class Anchor { } }
 namespace UnityEngine.UIElements { public static class Anchor { } }
 namespace UnityEngine.Timeline { public static class Anchor { } }
 namespace UnityEngine.Networking { public static class Anchor { } }
-namespace UnityEngine.UI { public static class Anchor { } }
-namespace UnityEngine.SceneManagement { public static class Anchor { } }
 namespace Unity.VisualScripting.FullSerializer { public static class Anchor { } }
 namespace Unity.VisualScripting.FullSerializer.Internal { public static class Anchor { } }
 namespace Unity.VisualScripting.Dependencies.Sqlite { public static class Anchor { } }
