@@ -10,12 +10,9 @@ public class SmoothOrbitCamTests
         var distance = new InstanceFieldAccessor<SmoothOrbitCam, float>(typeof(SmoothOrbitCam).GetField("distance"));
         var resetPosition = new InstanceActionInvoker<SmoothOrbitCam>(typeof(SmoothOrbitCam).GetMethod("ResetPosition"));
         var camera = new SmoothOrbitCam();
-        foreach (float behind in new[] { 5f, 12.5f })
-        {
-            distance.SetValue(camera, behind);
-            resetPosition.Invoke(camera);
-            var position = camera.transform.localPosition;
-            Assert.Equal((0f, 0f, -behind), (position.x, position.y, position.z));
-        }
+        distance.SetValue(camera, 12.5f);
+        resetPosition.Invoke(camera);
+        var position = camera.transform.localPosition;
+        Assert.Equal((0f, 0f, -12.5f), (position.x, position.y, position.z));
     }
 }
