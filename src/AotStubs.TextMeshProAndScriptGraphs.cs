@@ -1,4 +1,3 @@
-#pragma warning disable CS0108 // hides inherited member
 namespace Unity.VisualScripting.Generated.Aot
 {
     public partial class AotStubs

@@ -2,9 +2,6 @@ using Unity.VisualScripting;
 using UnityEngine;
 using UnityEngine.Scripting;
 
-#pragma warning disable 414
-#pragma warning disable 169
-
 namespace Unity.VisualScripting.Generated.Aot
 {
 	/// <summary>
@@ -23,9 +20,6 @@ namespace Unity.VisualScripting.Generated.Aot
 		[Preserve]
 		public static void UnityEngine_Timeline_TimelineAsset_op_Equality()
 		{
-
-#pragma warning disable 4014
-
 			// default of a reference type is null. These locals give the operator operands of its
 			// exact parameter type without needing a live engine object.
 			UnityEngine.Object local_lhs = default(UnityEngine.Object);
@@ -53,8 +47,6 @@ namespace Unity.VisualScripting.Generated.Aot
 			// The one-argument Invoke is a different overload from the one above. Referencing it
 			// keeps its code for the same closed type as well. Its result is not stored.
 			StaticFunctionInvoker_UnityEngine_Object_UnityEngine_Object_System_Boolean.Invoke(null);
-#pragma warning restore 4014
-
 		}
 
 		/// <summary>
@@ -64,9 +56,6 @@ namespace Unity.VisualScripting.Generated.Aot
 		[Preserve]
 		public static void UnityEngine_Timeline_TimelineAsset_op_Inequality()
 		{
-
-#pragma warning disable 4014
-
 			UnityEngine.Object local_lhs = default(UnityEngine.Object);
 			UnityEngine.Object local_rhs = default(UnityEngine.Object);
 
@@ -79,8 +68,6 @@ namespace Unity.VisualScripting.Generated.Aot
 			var StaticFunctionInvoker_UnityEngine_Object_UnityEngine_Object_System_Boolean = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			o = StaticFunctionInvoker_UnityEngine_Object_UnityEngine_Object_System_Boolean.Invoke(null, local_lhs, local_rhs);
 			StaticFunctionInvoker_UnityEngine_Object_UnityEngine_Object_System_Boolean.Invoke(null);
-#pragma warning restore 4014
-
 		}
 
 		/// <summary>
@@ -90,9 +77,6 @@ namespace Unity.VisualScripting.Generated.Aot
 		[Preserve]
 		public static void UnityEngine_Timeline_TrackAsset_op_Implicit()
 		{
-
-#pragma warning disable 4014
-
 			UnityEngine.Object local_exists = default(UnityEngine.Object);
 
 			object o;
@@ -108,8 +92,6 @@ namespace Unity.VisualScripting.Generated.Aot
 			var StaticFunctionInvoker_UnityEngine_Object_System_Boolean = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
 			o = StaticFunctionInvoker_UnityEngine_Object_System_Boolean.Invoke(null, local_exists);
 			StaticFunctionInvoker_UnityEngine_Object_System_Boolean.Invoke(null);
-#pragma warning restore 4014
-
 		}
 
 		/// <summary>
@@ -121,9 +103,6 @@ namespace Unity.VisualScripting.Generated.Aot
 		[Preserve]
 		public static void UnityEngine_Timeline_TrackAsset_op_Equality()
 		{
-
-#pragma warning disable 4014
-
 			UnityEngine.Object local_lhs = default(UnityEngine.Object);
 			UnityEngine.Object local_rhs = default(UnityEngine.Object);
 
@@ -133,16 +112,11 @@ namespace Unity.VisualScripting.Generated.Aot
 			var StaticFunctionInvoker_UnityEngine_Object_UnityEngine_Object_System_Boolean = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			o = StaticFunctionInvoker_UnityEngine_Object_UnityEngine_Object_System_Boolean.Invoke(null, local_lhs, local_rhs);
 			StaticFunctionInvoker_UnityEngine_Object_UnityEngine_Object_System_Boolean.Invoke(null);
-#pragma warning restore 4014
-
 		}
 
 		[Preserve]
 		public static void UnityEngine_Timeline_TrackAsset_op_Inequality()
 		{
-
-#pragma warning disable 4014
-
 			UnityEngine.Object local_lhs = default(UnityEngine.Object);
 			UnityEngine.Object local_rhs = default(UnityEngine.Object);
 
@@ -152,16 +126,11 @@ namespace Unity.VisualScripting.Generated.Aot
 			var StaticFunctionInvoker_UnityEngine_Object_UnityEngine_Object_System_Boolean = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			o = StaticFunctionInvoker_UnityEngine_Object_UnityEngine_Object_System_Boolean.Invoke(null, local_lhs, local_rhs);
 			StaticFunctionInvoker_UnityEngine_Object_UnityEngine_Object_System_Boolean.Invoke(null);
-#pragma warning restore 4014
-
 		}
 
 		[Preserve]
 		public static void UnityEngine_Timeline_AudioPlayableAsset_op_Implicit()
 		{
-
-#pragma warning disable 4014
-
 			UnityEngine.Object local_exists = default(UnityEngine.Object);
 
 			object o;
@@ -170,16 +139,11 @@ namespace Unity.VisualScripting.Generated.Aot
 			var StaticFunctionInvoker_UnityEngine_Object_System_Boolean = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
 			o = StaticFunctionInvoker_UnityEngine_Object_System_Boolean.Invoke(null, local_exists);
 			StaticFunctionInvoker_UnityEngine_Object_System_Boolean.Invoke(null);
-#pragma warning restore 4014
-
 		}
 
 		[Preserve]
 		public static void UnityEngine_Timeline_AudioPlayableAsset_op_Equality()
 		{
-
-#pragma warning disable 4014
-
 			UnityEngine.Object local_lhs = default(UnityEngine.Object);
 			UnityEngine.Object local_rhs = default(UnityEngine.Object);
 
@@ -189,16 +153,11 @@ namespace Unity.VisualScripting.Generated.Aot
 			var StaticFunctionInvoker_UnityEngine_Object_UnityEngine_Object_System_Boolean = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			o = StaticFunctionInvoker_UnityEngine_Object_UnityEngine_Object_System_Boolean.Invoke(null, local_lhs, local_rhs);
 			StaticFunctionInvoker_UnityEngine_Object_UnityEngine_Object_System_Boolean.Invoke(null);
-#pragma warning restore 4014
-
 		}
 
 		[Preserve]
 		public static void UnityEngine_Timeline_AudioPlayableAsset_op_Inequality()
 		{
-
-#pragma warning disable 4014
-
 			UnityEngine.Object local_lhs = default(UnityEngine.Object);
 			UnityEngine.Object local_rhs = default(UnityEngine.Object);
 
@@ -208,16 +167,11 @@ namespace Unity.VisualScripting.Generated.Aot
 			var StaticFunctionInvoker_UnityEngine_Object_UnityEngine_Object_System_Boolean = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			o = StaticFunctionInvoker_UnityEngine_Object_UnityEngine_Object_System_Boolean.Invoke(null, local_lhs, local_rhs);
 			StaticFunctionInvoker_UnityEngine_Object_UnityEngine_Object_System_Boolean.Invoke(null);
-#pragma warning restore 4014
-
 		}
 
 		[Preserve]
 		public static void UnityEngine_Timeline_AudioTrack_op_Implicit()
 		{
-
-#pragma warning disable 4014
-
 			UnityEngine.Object local_exists = default(UnityEngine.Object);
 
 			object o;
@@ -226,16 +180,11 @@ namespace Unity.VisualScripting.Generated.Aot
 			var StaticFunctionInvoker_UnityEngine_Object_System_Boolean = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
 			o = StaticFunctionInvoker_UnityEngine_Object_System_Boolean.Invoke(null, local_exists);
 			StaticFunctionInvoker_UnityEngine_Object_System_Boolean.Invoke(null);
-#pragma warning restore 4014
-
 		}
 
 		[Preserve]
 		public static void UnityEngine_Timeline_AudioTrack_op_Equality()
 		{
-
-#pragma warning disable 4014
-
 			UnityEngine.Object local_lhs = default(UnityEngine.Object);
 			UnityEngine.Object local_rhs = default(UnityEngine.Object);
 
@@ -245,16 +194,11 @@ namespace Unity.VisualScripting.Generated.Aot
 			var StaticFunctionInvoker_UnityEngine_Object_UnityEngine_Object_System_Boolean = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			o = StaticFunctionInvoker_UnityEngine_Object_UnityEngine_Object_System_Boolean.Invoke(null, local_lhs, local_rhs);
 			StaticFunctionInvoker_UnityEngine_Object_UnityEngine_Object_System_Boolean.Invoke(null);
-#pragma warning restore 4014
-
 		}
 
 		[Preserve]
 		public static void UnityEngine_Timeline_AudioTrack_op_Inequality()
 		{
-
-#pragma warning disable 4014
-
 			UnityEngine.Object local_lhs = default(UnityEngine.Object);
 			UnityEngine.Object local_rhs = default(UnityEngine.Object);
 
@@ -264,16 +208,11 @@ namespace Unity.VisualScripting.Generated.Aot
 			var StaticFunctionInvoker_UnityEngine_Object_UnityEngine_Object_System_Boolean = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			o = StaticFunctionInvoker_UnityEngine_Object_UnityEngine_Object_System_Boolean.Invoke(null, local_lhs, local_rhs);
 			StaticFunctionInvoker_UnityEngine_Object_UnityEngine_Object_System_Boolean.Invoke(null);
-#pragma warning restore 4014
-
 		}
 
 		[Preserve]
 		public static void UnityEngine_Timeline_ControlPlayableAsset_op_Implicit()
 		{
-
-#pragma warning disable 4014
-
 			UnityEngine.Object local_exists = default(UnityEngine.Object);
 
 			object o;
@@ -282,16 +221,11 @@ namespace Unity.VisualScripting.Generated.Aot
 			var StaticFunctionInvoker_UnityEngine_Object_System_Boolean = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
 			o = StaticFunctionInvoker_UnityEngine_Object_System_Boolean.Invoke(null, local_exists);
 			StaticFunctionInvoker_UnityEngine_Object_System_Boolean.Invoke(null);
-#pragma warning restore 4014
-
 		}
 
 		[Preserve]
 		public static void UnityEngine_Timeline_ControlPlayableAsset_op_Equality()
 		{
-
-#pragma warning disable 4014
-
 			UnityEngine.Object local_lhs = default(UnityEngine.Object);
 			UnityEngine.Object local_rhs = default(UnityEngine.Object);
 
@@ -301,16 +235,11 @@ namespace Unity.VisualScripting.Generated.Aot
 			var StaticFunctionInvoker_UnityEngine_Object_UnityEngine_Object_System_Boolean = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			o = StaticFunctionInvoker_UnityEngine_Object_UnityEngine_Object_System_Boolean.Invoke(null, local_lhs, local_rhs);
 			StaticFunctionInvoker_UnityEngine_Object_UnityEngine_Object_System_Boolean.Invoke(null);
-#pragma warning restore 4014
-
 		}
 
 		[Preserve]
 		public static void UnityEngine_Timeline_ControlPlayableAsset_op_Inequality()
 		{
-
-#pragma warning disable 4014
-
 			UnityEngine.Object local_lhs = default(UnityEngine.Object);
 			UnityEngine.Object local_rhs = default(UnityEngine.Object);
 
@@ -320,16 +249,11 @@ namespace Unity.VisualScripting.Generated.Aot
 			var StaticFunctionInvoker_UnityEngine_Object_UnityEngine_Object_System_Boolean = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			o = StaticFunctionInvoker_UnityEngine_Object_UnityEngine_Object_System_Boolean.Invoke(null, local_lhs, local_rhs);
 			StaticFunctionInvoker_UnityEngine_Object_UnityEngine_Object_System_Boolean.Invoke(null);
-#pragma warning restore 4014
-
 		}
 
 		[Preserve]
 		public static void UnityEngine_Timeline_ControlTrack_op_Implicit()
 		{
-
-#pragma warning disable 4014
-
 			UnityEngine.Object local_exists = default(UnityEngine.Object);
 
 			object o;
@@ -338,16 +262,11 @@ namespace Unity.VisualScripting.Generated.Aot
 			var StaticFunctionInvoker_UnityEngine_Object_System_Boolean = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
 			o = StaticFunctionInvoker_UnityEngine_Object_System_Boolean.Invoke(null, local_exists);
 			StaticFunctionInvoker_UnityEngine_Object_System_Boolean.Invoke(null);
-#pragma warning restore 4014
-
 		}
 
 		[Preserve]
 		public static void UnityEngine_Timeline_ControlTrack_op_Equality()
 		{
-
-#pragma warning disable 4014
-
 			UnityEngine.Object local_lhs = default(UnityEngine.Object);
 			UnityEngine.Object local_rhs = default(UnityEngine.Object);
 
@@ -357,16 +276,11 @@ namespace Unity.VisualScripting.Generated.Aot
 			var StaticFunctionInvoker_UnityEngine_Object_UnityEngine_Object_System_Boolean = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			o = StaticFunctionInvoker_UnityEngine_Object_UnityEngine_Object_System_Boolean.Invoke(null, local_lhs, local_rhs);
 			StaticFunctionInvoker_UnityEngine_Object_UnityEngine_Object_System_Boolean.Invoke(null);
-#pragma warning restore 4014
-
 		}
 
 		[Preserve]
 		public static void UnityEngine_Timeline_ControlTrack_op_Inequality()
 		{
-
-#pragma warning disable 4014
-
 			UnityEngine.Object local_lhs = default(UnityEngine.Object);
 			UnityEngine.Object local_rhs = default(UnityEngine.Object);
 
@@ -376,16 +290,11 @@ namespace Unity.VisualScripting.Generated.Aot
 			var StaticFunctionInvoker_UnityEngine_Object_UnityEngine_Object_System_Boolean = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			o = StaticFunctionInvoker_UnityEngine_Object_UnityEngine_Object_System_Boolean.Invoke(null, local_lhs, local_rhs);
 			StaticFunctionInvoker_UnityEngine_Object_UnityEngine_Object_System_Boolean.Invoke(null);
-#pragma warning restore 4014
-
 		}
 
 		[Preserve]
 		public static void UnityEngine_Timeline_Marker_op_Implicit()
 		{
-
-#pragma warning disable 4014
-
 			UnityEngine.Object local_exists = default(UnityEngine.Object);
 
 			object o;
@@ -394,16 +303,11 @@ namespace Unity.VisualScripting.Generated.Aot
 			var StaticFunctionInvoker_UnityEngine_Object_System_Boolean = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
 			o = StaticFunctionInvoker_UnityEngine_Object_System_Boolean.Invoke(null, local_exists);
 			StaticFunctionInvoker_UnityEngine_Object_System_Boolean.Invoke(null);
-#pragma warning restore 4014
-
 		}
 
 		[Preserve]
 		public static void UnityEngine_Timeline_Marker_op_Equality()
 		{
-
-#pragma warning disable 4014
-
 			UnityEngine.Object local_lhs = default(UnityEngine.Object);
 			UnityEngine.Object local_rhs = default(UnityEngine.Object);
 
@@ -413,16 +317,11 @@ namespace Unity.VisualScripting.Generated.Aot
 			var StaticFunctionInvoker_UnityEngine_Object_UnityEngine_Object_System_Boolean = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			o = StaticFunctionInvoker_UnityEngine_Object_UnityEngine_Object_System_Boolean.Invoke(null, local_lhs, local_rhs);
 			StaticFunctionInvoker_UnityEngine_Object_UnityEngine_Object_System_Boolean.Invoke(null);
-#pragma warning restore 4014
-
 		}
 
 		[Preserve]
 		public static void UnityEngine_Timeline_Marker_op_Inequality()
 		{
-
-#pragma warning disable 4014
-
 			UnityEngine.Object local_lhs = default(UnityEngine.Object);
 			UnityEngine.Object local_rhs = default(UnityEngine.Object);
 
@@ -432,16 +331,11 @@ namespace Unity.VisualScripting.Generated.Aot
 			var StaticFunctionInvoker_UnityEngine_Object_UnityEngine_Object_System_Boolean = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			o = StaticFunctionInvoker_UnityEngine_Object_UnityEngine_Object_System_Boolean.Invoke(null, local_lhs, local_rhs);
 			StaticFunctionInvoker_UnityEngine_Object_UnityEngine_Object_System_Boolean.Invoke(null);
-#pragma warning restore 4014
-
 		}
 
 		[Preserve]
 		public static void UnityEngine_Timeline_MarkerTrack_op_Implicit()
 		{
-
-#pragma warning disable 4014
-
 			UnityEngine.Object local_exists = default(UnityEngine.Object);
 
 			object o;
@@ -450,16 +344,11 @@ namespace Unity.VisualScripting.Generated.Aot
 			var StaticFunctionInvoker_UnityEngine_Object_System_Boolean = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
 			o = StaticFunctionInvoker_UnityEngine_Object_System_Boolean.Invoke(null, local_exists);
 			StaticFunctionInvoker_UnityEngine_Object_System_Boolean.Invoke(null);
-#pragma warning restore 4014
-
 		}
 
 		[Preserve]
 		public static void UnityEngine_Timeline_MarkerTrack_op_Equality()
 		{
-
-#pragma warning disable 4014
-
 			UnityEngine.Object local_lhs = default(UnityEngine.Object);
 			UnityEngine.Object local_rhs = default(UnityEngine.Object);
 
@@ -469,16 +358,11 @@ namespace Unity.VisualScripting.Generated.Aot
 			var StaticFunctionInvoker_UnityEngine_Object_UnityEngine_Object_System_Boolean = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			o = StaticFunctionInvoker_UnityEngine_Object_UnityEngine_Object_System_Boolean.Invoke(null, local_lhs, local_rhs);
 			StaticFunctionInvoker_UnityEngine_Object_UnityEngine_Object_System_Boolean.Invoke(null);
-#pragma warning restore 4014
-
 		}
 
 		[Preserve]
 		public static void UnityEngine_Timeline_MarkerTrack_op_Inequality()
 		{
-
-#pragma warning disable 4014
-
 			UnityEngine.Object local_lhs = default(UnityEngine.Object);
 			UnityEngine.Object local_rhs = default(UnityEngine.Object);
 
@@ -488,16 +372,11 @@ namespace Unity.VisualScripting.Generated.Aot
 			var StaticFunctionInvoker_UnityEngine_Object_UnityEngine_Object_System_Boolean = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			o = StaticFunctionInvoker_UnityEngine_Object_UnityEngine_Object_System_Boolean.Invoke(null, local_lhs, local_rhs);
 			StaticFunctionInvoker_UnityEngine_Object_UnityEngine_Object_System_Boolean.Invoke(null);
-#pragma warning restore 4014
-
 		}
 
 		[Preserve]
 		public static void UnityEngine_Timeline_SignalAsset_op_Implicit()
 		{
-
-#pragma warning disable 4014
-
 			UnityEngine.Object local_exists = default(UnityEngine.Object);
 
 			object o;
@@ -506,16 +385,11 @@ namespace Unity.VisualScripting.Generated.Aot
 			var StaticFunctionInvoker_UnityEngine_Object_System_Boolean = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
 			o = StaticFunctionInvoker_UnityEngine_Object_System_Boolean.Invoke(null, local_exists);
 			StaticFunctionInvoker_UnityEngine_Object_System_Boolean.Invoke(null);
-#pragma warning restore 4014
-
 		}
 
 		[Preserve]
 		public static void UnityEngine_Timeline_SignalAsset_op_Equality()
 		{
-
-#pragma warning disable 4014
-
 			UnityEngine.Object local_lhs = default(UnityEngine.Object);
 			UnityEngine.Object local_rhs = default(UnityEngine.Object);
 
@@ -525,16 +399,11 @@ namespace Unity.VisualScripting.Generated.Aot
 			var StaticFunctionInvoker_UnityEngine_Object_UnityEngine_Object_System_Boolean = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			o = StaticFunctionInvoker_UnityEngine_Object_UnityEngine_Object_System_Boolean.Invoke(null, local_lhs, local_rhs);
 			StaticFunctionInvoker_UnityEngine_Object_UnityEngine_Object_System_Boolean.Invoke(null);
-#pragma warning restore 4014
-
 		}
 
 		[Preserve]
 		public static void UnityEngine_Timeline_SignalAsset_op_Inequality()
 		{
-
-#pragma warning disable 4014
-
 			UnityEngine.Object local_lhs = default(UnityEngine.Object);
 			UnityEngine.Object local_rhs = default(UnityEngine.Object);
 
@@ -544,16 +413,11 @@ namespace Unity.VisualScripting.Generated.Aot
 			var StaticFunctionInvoker_UnityEngine_Object_UnityEngine_Object_System_Boolean = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			o = StaticFunctionInvoker_UnityEngine_Object_UnityEngine_Object_System_Boolean.Invoke(null, local_lhs, local_rhs);
 			StaticFunctionInvoker_UnityEngine_Object_UnityEngine_Object_System_Boolean.Invoke(null);
-#pragma warning restore 4014
-
 		}
 
 		[Preserve]
 		public static void UnityEngine_Timeline_SignalEmitter_op_Implicit()
 		{
-
-#pragma warning disable 4014
-
 			UnityEngine.Object local_exists = default(UnityEngine.Object);
 
 			object o;
@@ -562,16 +426,11 @@ namespace Unity.VisualScripting.Generated.Aot
 			var StaticFunctionInvoker_UnityEngine_Object_System_Boolean = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
 			o = StaticFunctionInvoker_UnityEngine_Object_System_Boolean.Invoke(null, local_exists);
 			StaticFunctionInvoker_UnityEngine_Object_System_Boolean.Invoke(null);
-#pragma warning restore 4014
-
 		}
 
 		[Preserve]
 		public static void UnityEngine_Timeline_SignalEmitter_op_Equality()
 		{
-
-#pragma warning disable 4014
-
 			UnityEngine.Object local_lhs = default(UnityEngine.Object);
 			UnityEngine.Object local_rhs = default(UnityEngine.Object);
 
@@ -581,16 +440,11 @@ namespace Unity.VisualScripting.Generated.Aot
 			var StaticFunctionInvoker_UnityEngine_Object_UnityEngine_Object_System_Boolean = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			o = StaticFunctionInvoker_UnityEngine_Object_UnityEngine_Object_System_Boolean.Invoke(null, local_lhs, local_rhs);
 			StaticFunctionInvoker_UnityEngine_Object_UnityEngine_Object_System_Boolean.Invoke(null);
-#pragma warning restore 4014
-
 		}
 
 		[Preserve]
 		public static void UnityEngine_Timeline_SignalEmitter_op_Inequality()
 		{
-
-#pragma warning disable 4014
-
 			UnityEngine.Object local_lhs = default(UnityEngine.Object);
 			UnityEngine.Object local_rhs = default(UnityEngine.Object);
 
@@ -600,16 +454,11 @@ namespace Unity.VisualScripting.Generated.Aot
 			var StaticFunctionInvoker_UnityEngine_Object_UnityEngine_Object_System_Boolean = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			o = StaticFunctionInvoker_UnityEngine_Object_UnityEngine_Object_System_Boolean.Invoke(null, local_lhs, local_rhs);
 			StaticFunctionInvoker_UnityEngine_Object_UnityEngine_Object_System_Boolean.Invoke(null);
-#pragma warning restore 4014
-
 		}
 
 		[Preserve]
 		public static void UnityEngine_Timeline_SignalReceiver_op_Implicit()
 		{
-
-#pragma warning disable 4014
-
 			UnityEngine.Object local_exists = default(UnityEngine.Object);
 
 			object o;
@@ -618,16 +467,11 @@ namespace Unity.VisualScripting.Generated.Aot
 			var StaticFunctionInvoker_UnityEngine_Object_System_Boolean = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
 			o = StaticFunctionInvoker_UnityEngine_Object_System_Boolean.Invoke(null, local_exists);
 			StaticFunctionInvoker_UnityEngine_Object_System_Boolean.Invoke(null);
-#pragma warning restore 4014
-
 		}
 
 		[Preserve]
 		public static void UnityEngine_Timeline_SignalReceiver_op_Equality()
 		{
-
-#pragma warning disable 4014
-
 			UnityEngine.Object local_lhs = default(UnityEngine.Object);
 			UnityEngine.Object local_rhs = default(UnityEngine.Object);
 
@@ -637,16 +481,11 @@ namespace Unity.VisualScripting.Generated.Aot
 			var StaticFunctionInvoker_UnityEngine_Object_UnityEngine_Object_System_Boolean = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			o = StaticFunctionInvoker_UnityEngine_Object_UnityEngine_Object_System_Boolean.Invoke(null, local_lhs, local_rhs);
 			StaticFunctionInvoker_UnityEngine_Object_UnityEngine_Object_System_Boolean.Invoke(null);
-#pragma warning restore 4014
-
 		}
 
 		[Preserve]
 		public static void UnityEngine_Timeline_SignalReceiver_op_Inequality()
 		{
-
-#pragma warning disable 4014
-
 			UnityEngine.Object local_lhs = default(UnityEngine.Object);
 			UnityEngine.Object local_rhs = default(UnityEngine.Object);
 
@@ -656,16 +495,11 @@ namespace Unity.VisualScripting.Generated.Aot
 			var StaticFunctionInvoker_UnityEngine_Object_UnityEngine_Object_System_Boolean = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			o = StaticFunctionInvoker_UnityEngine_Object_UnityEngine_Object_System_Boolean.Invoke(null, local_lhs, local_rhs);
 			StaticFunctionInvoker_UnityEngine_Object_UnityEngine_Object_System_Boolean.Invoke(null);
-#pragma warning restore 4014
-
 		}
 
 		[Preserve]
 		public static void UnityEngine_Timeline_SignalTrack_op_Implicit()
 		{
-
-#pragma warning disable 4014
-
 			UnityEngine.Object local_exists = default(UnityEngine.Object);
 
 			object o;
@@ -674,16 +508,11 @@ namespace Unity.VisualScripting.Generated.Aot
 			var StaticFunctionInvoker_UnityEngine_Object_System_Boolean = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
 			o = StaticFunctionInvoker_UnityEngine_Object_System_Boolean.Invoke(null, local_exists);
 			StaticFunctionInvoker_UnityEngine_Object_System_Boolean.Invoke(null);
-#pragma warning restore 4014
-
 		}
 
 		[Preserve]
 		public static void UnityEngine_Timeline_SignalTrack_op_Equality()
 		{
-
-#pragma warning disable 4014
-
 			UnityEngine.Object local_lhs = default(UnityEngine.Object);
 			UnityEngine.Object local_rhs = default(UnityEngine.Object);
 
@@ -693,16 +522,11 @@ namespace Unity.VisualScripting.Generated.Aot
 			var StaticFunctionInvoker_UnityEngine_Object_UnityEngine_Object_System_Boolean = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			o = StaticFunctionInvoker_UnityEngine_Object_UnityEngine_Object_System_Boolean.Invoke(null, local_lhs, local_rhs);
 			StaticFunctionInvoker_UnityEngine_Object_UnityEngine_Object_System_Boolean.Invoke(null);
-#pragma warning restore 4014
-
 		}
 
 		[Preserve]
 		public static void UnityEngine_Timeline_SignalTrack_op_Inequality()
 		{
-
-#pragma warning disable 4014
-
 			UnityEngine.Object local_lhs = default(UnityEngine.Object);
 			UnityEngine.Object local_rhs = default(UnityEngine.Object);
 
@@ -712,16 +536,11 @@ namespace Unity.VisualScripting.Generated.Aot
 			var StaticFunctionInvoker_UnityEngine_Object_UnityEngine_Object_System_Boolean = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			o = StaticFunctionInvoker_UnityEngine_Object_UnityEngine_Object_System_Boolean.Invoke(null, local_lhs, local_rhs);
 			StaticFunctionInvoker_UnityEngine_Object_UnityEngine_Object_System_Boolean.Invoke(null);
-#pragma warning restore 4014
-
 		}
 
 		[Preserve]
 		public static void UnityEngine_Timeline_GroupTrack_op_Implicit()
 		{
-
-#pragma warning disable 4014
-
 			UnityEngine.Object local_exists = default(UnityEngine.Object);
 
 			object o;
@@ -730,16 +549,11 @@ namespace Unity.VisualScripting.Generated.Aot
 			var StaticFunctionInvoker_UnityEngine_Object_System_Boolean = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
 			o = StaticFunctionInvoker_UnityEngine_Object_System_Boolean.Invoke(null, local_exists);
 			StaticFunctionInvoker_UnityEngine_Object_System_Boolean.Invoke(null);
-#pragma warning restore 4014
-
 		}
 
 		[Preserve]
 		public static void UnityEngine_Timeline_GroupTrack_op_Equality()
 		{
-
-#pragma warning disable 4014
-
 			UnityEngine.Object local_lhs = default(UnityEngine.Object);
 			UnityEngine.Object local_rhs = default(UnityEngine.Object);
 
@@ -749,16 +563,11 @@ namespace Unity.VisualScripting.Generated.Aot
 			var StaticFunctionInvoker_UnityEngine_Object_UnityEngine_Object_System_Boolean = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			o = StaticFunctionInvoker_UnityEngine_Object_UnityEngine_Object_System_Boolean.Invoke(null, local_lhs, local_rhs);
 			StaticFunctionInvoker_UnityEngine_Object_UnityEngine_Object_System_Boolean.Invoke(null);
-#pragma warning restore 4014
-
 		}
 
 		[Preserve]
 		public static void UnityEngine_Timeline_GroupTrack_op_Inequality()
 		{
-
-#pragma warning disable 4014
-
 			UnityEngine.Object local_lhs = default(UnityEngine.Object);
 			UnityEngine.Object local_rhs = default(UnityEngine.Object);
 
@@ -768,16 +577,11 @@ namespace Unity.VisualScripting.Generated.Aot
 			var StaticFunctionInvoker_UnityEngine_Object_UnityEngine_Object_System_Boolean = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			o = StaticFunctionInvoker_UnityEngine_Object_UnityEngine_Object_System_Boolean.Invoke(null, local_lhs, local_rhs);
 			StaticFunctionInvoker_UnityEngine_Object_UnityEngine_Object_System_Boolean.Invoke(null);
-#pragma warning restore 4014
-
 		}
 
 		[Preserve]
 		public static void UnityEngine_Timeline_PlayableTrack_op_Implicit()
 		{
-
-#pragma warning disable 4014
-
 			UnityEngine.Object local_exists = default(UnityEngine.Object);
 
 			object o;
@@ -786,16 +590,11 @@ namespace Unity.VisualScripting.Generated.Aot
 			var StaticFunctionInvoker_UnityEngine_Object_System_Boolean = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
 			o = StaticFunctionInvoker_UnityEngine_Object_System_Boolean.Invoke(null, local_exists);
 			StaticFunctionInvoker_UnityEngine_Object_System_Boolean.Invoke(null);
-#pragma warning restore 4014
-
 		}
 
 		[Preserve]
 		public static void UnityEngine_Timeline_PlayableTrack_op_Equality()
 		{
-
-#pragma warning disable 4014
-
 			UnityEngine.Object local_lhs = default(UnityEngine.Object);
 			UnityEngine.Object local_rhs = default(UnityEngine.Object);
 
@@ -805,16 +604,11 @@ namespace Unity.VisualScripting.Generated.Aot
 			var StaticFunctionInvoker_UnityEngine_Object_UnityEngine_Object_System_Boolean = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			o = StaticFunctionInvoker_UnityEngine_Object_UnityEngine_Object_System_Boolean.Invoke(null, local_lhs, local_rhs);
 			StaticFunctionInvoker_UnityEngine_Object_UnityEngine_Object_System_Boolean.Invoke(null);
-#pragma warning restore 4014
-
 		}
 
 		[Preserve]
 		public static void UnityEngine_Timeline_PlayableTrack_op_Inequality()
 		{
-
-#pragma warning disable 4014
-
 			UnityEngine.Object local_lhs = default(UnityEngine.Object);
 			UnityEngine.Object local_rhs = default(UnityEngine.Object);
 
@@ -824,8 +618,6 @@ namespace Unity.VisualScripting.Generated.Aot
 			var StaticFunctionInvoker_UnityEngine_Object_UnityEngine_Object_System_Boolean = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			o = StaticFunctionInvoker_UnityEngine_Object_UnityEngine_Object_System_Boolean.Invoke(null, local_lhs, local_rhs);
 			StaticFunctionInvoker_UnityEngine_Object_UnityEngine_Object_System_Boolean.Invoke(null);
-#pragma warning restore 4014
-
 		}
 
 		/// <summary>
@@ -836,9 +628,6 @@ namespace Unity.VisualScripting.Generated.Aot
 		[Preserve]
 		public static void Unity_VisualScripting_StateGraphAsset_op_Implicit()
 		{
-
-#pragma warning disable 4014
-
 			UnityEngine.Object local_exists = default(UnityEngine.Object);
 
 			object o;
@@ -847,16 +636,11 @@ namespace Unity.VisualScripting.Generated.Aot
 			var StaticFunctionInvoker_UnityEngine_Object_System_Boolean = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
 			o = StaticFunctionInvoker_UnityEngine_Object_System_Boolean.Invoke(null, local_exists);
 			StaticFunctionInvoker_UnityEngine_Object_System_Boolean.Invoke(null);
-#pragma warning restore 4014
-
 		}
 
 		[Preserve]
 		public static void Unity_VisualScripting_StateGraphAsset_op_Equality()
 		{
-
-#pragma warning disable 4014
-
 			UnityEngine.Object local_lhs = default(UnityEngine.Object);
 			UnityEngine.Object local_rhs = default(UnityEngine.Object);
 
@@ -866,16 +650,11 @@ namespace Unity.VisualScripting.Generated.Aot
 			var StaticFunctionInvoker_UnityEngine_Object_UnityEngine_Object_System_Boolean = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			o = StaticFunctionInvoker_UnityEngine_Object_UnityEngine_Object_System_Boolean.Invoke(null, local_lhs, local_rhs);
 			StaticFunctionInvoker_UnityEngine_Object_UnityEngine_Object_System_Boolean.Invoke(null);
-#pragma warning restore 4014
-
 		}
 
 		[Preserve]
 		public static void Unity_VisualScripting_StateGraphAsset_op_Inequality()
 		{
-
-#pragma warning disable 4014
-
 			UnityEngine.Object local_lhs = default(UnityEngine.Object);
 			UnityEngine.Object local_rhs = default(UnityEngine.Object);
 
@@ -885,16 +664,11 @@ namespace Unity.VisualScripting.Generated.Aot
 			var StaticFunctionInvoker_UnityEngine_Object_UnityEngine_Object_System_Boolean = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			o = StaticFunctionInvoker_UnityEngine_Object_UnityEngine_Object_System_Boolean.Invoke(null, local_lhs, local_rhs);
 			StaticFunctionInvoker_UnityEngine_Object_UnityEngine_Object_System_Boolean.Invoke(null);
-#pragma warning restore 4014
-
 		}
 
 		[Preserve]
 		public static void Unity_VisualScripting_StateMachine_op_Implicit()
 		{
-
-#pragma warning disable 4014
-
 			UnityEngine.Object local_exists = default(UnityEngine.Object);
 
 			object o;
@@ -903,16 +677,11 @@ namespace Unity.VisualScripting.Generated.Aot
 			var StaticFunctionInvoker_UnityEngine_Object_System_Boolean = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
 			o = StaticFunctionInvoker_UnityEngine_Object_System_Boolean.Invoke(null, local_exists);
 			StaticFunctionInvoker_UnityEngine_Object_System_Boolean.Invoke(null);
-#pragma warning restore 4014
-
 		}
 
 		[Preserve]
 		public static void Unity_VisualScripting_StateMachine_op_Equality()
 		{
-
-#pragma warning disable 4014
-
 			UnityEngine.Object local_lhs = default(UnityEngine.Object);
 			UnityEngine.Object local_rhs = default(UnityEngine.Object);
 
@@ -922,16 +691,11 @@ namespace Unity.VisualScripting.Generated.Aot
 			var StaticFunctionInvoker_UnityEngine_Object_UnityEngine_Object_System_Boolean = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			o = StaticFunctionInvoker_UnityEngine_Object_UnityEngine_Object_System_Boolean.Invoke(null, local_lhs, local_rhs);
 			StaticFunctionInvoker_UnityEngine_Object_UnityEngine_Object_System_Boolean.Invoke(null);
-#pragma warning restore 4014
-
 		}
 
 		[Preserve]
 		public static void Unity_VisualScripting_StateMachine_op_Inequality()
 		{
-
-#pragma warning disable 4014
-
 			UnityEngine.Object local_lhs = default(UnityEngine.Object);
 			UnityEngine.Object local_rhs = default(UnityEngine.Object);
 
@@ -941,8 +705,6 @@ namespace Unity.VisualScripting.Generated.Aot
 			var StaticFunctionInvoker_UnityEngine_Object_UnityEngine_Object_System_Boolean = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			o = StaticFunctionInvoker_UnityEngine_Object_UnityEngine_Object_System_Boolean.Invoke(null, local_lhs, local_rhs);
 			StaticFunctionInvoker_UnityEngine_Object_UnityEngine_Object_System_Boolean.Invoke(null);
-#pragma warning restore 4014
-
 		}
 
 		/// <summary>
@@ -952,9 +714,6 @@ namespace Unity.VisualScripting.Generated.Aot
 		[Preserve]
 		public static void CinemachineCameraOffset_op_Implicit()
 		{
-
-#pragma warning disable 4014
-
 			UnityEngine.Object local_exists = default(UnityEngine.Object);
 
 			object o;
@@ -963,16 +722,11 @@ namespace Unity.VisualScripting.Generated.Aot
 			var StaticFunctionInvoker_UnityEngine_Object_System_Boolean = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
 			o = StaticFunctionInvoker_UnityEngine_Object_System_Boolean.Invoke(null, local_exists);
 			StaticFunctionInvoker_UnityEngine_Object_System_Boolean.Invoke(null);
-#pragma warning restore 4014
-
 		}
 
 		[Preserve]
 		public static void CinemachineCameraOffset_op_Equality()
 		{
-
-#pragma warning disable 4014
-
 			UnityEngine.Object local_lhs = default(UnityEngine.Object);
 			UnityEngine.Object local_rhs = default(UnityEngine.Object);
 
@@ -982,16 +736,11 @@ namespace Unity.VisualScripting.Generated.Aot
 			var StaticFunctionInvoker_UnityEngine_Object_UnityEngine_Object_System_Boolean = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			o = StaticFunctionInvoker_UnityEngine_Object_UnityEngine_Object_System_Boolean.Invoke(null, local_lhs, local_rhs);
 			StaticFunctionInvoker_UnityEngine_Object_UnityEngine_Object_System_Boolean.Invoke(null);
-#pragma warning restore 4014
-
 		}
 
 		[Preserve]
 		public static void CinemachineCameraOffset_op_Inequality()
 		{
-
-#pragma warning disable 4014
-
 			UnityEngine.Object local_lhs = default(UnityEngine.Object);
 			UnityEngine.Object local_rhs = default(UnityEngine.Object);
 
@@ -1001,16 +750,11 @@ namespace Unity.VisualScripting.Generated.Aot
 			var StaticFunctionInvoker_UnityEngine_Object_UnityEngine_Object_System_Boolean = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			o = StaticFunctionInvoker_UnityEngine_Object_UnityEngine_Object_System_Boolean.Invoke(null, local_lhs, local_rhs);
 			StaticFunctionInvoker_UnityEngine_Object_UnityEngine_Object_System_Boolean.Invoke(null);
-#pragma warning restore 4014
-
 		}
 
 		[Preserve]
 		public static void CinemachineRecomposer_op_Implicit()
 		{
-
-#pragma warning disable 4014
-
 			UnityEngine.Object local_exists = default(UnityEngine.Object);
 
 			object o;
@@ -1019,16 +763,11 @@ namespace Unity.VisualScripting.Generated.Aot
 			var StaticFunctionInvoker_UnityEngine_Object_System_Boolean = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
 			o = StaticFunctionInvoker_UnityEngine_Object_System_Boolean.Invoke(null, local_exists);
 			StaticFunctionInvoker_UnityEngine_Object_System_Boolean.Invoke(null);
-#pragma warning restore 4014
-
 		}
 
 		[Preserve]
 		public static void CinemachineRecomposer_op_Equality()
 		{
-
-#pragma warning disable 4014
-
 			UnityEngine.Object local_lhs = default(UnityEngine.Object);
 			UnityEngine.Object local_rhs = default(UnityEngine.Object);
 
@@ -1038,16 +777,11 @@ namespace Unity.VisualScripting.Generated.Aot
 			var StaticFunctionInvoker_UnityEngine_Object_UnityEngine_Object_System_Boolean = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			o = StaticFunctionInvoker_UnityEngine_Object_UnityEngine_Object_System_Boolean.Invoke(null, local_lhs, local_rhs);
 			StaticFunctionInvoker_UnityEngine_Object_UnityEngine_Object_System_Boolean.Invoke(null);
-#pragma warning restore 4014
-
 		}
 
 		[Preserve]
 		public static void CinemachineRecomposer_op_Inequality()
 		{
-
-#pragma warning disable 4014
-
 			UnityEngine.Object local_lhs = default(UnityEngine.Object);
 			UnityEngine.Object local_rhs = default(UnityEngine.Object);
 
@@ -1057,16 +791,11 @@ namespace Unity.VisualScripting.Generated.Aot
 			var StaticFunctionInvoker_UnityEngine_Object_UnityEngine_Object_System_Boolean = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			o = StaticFunctionInvoker_UnityEngine_Object_UnityEngine_Object_System_Boolean.Invoke(null, local_lhs, local_rhs);
 			StaticFunctionInvoker_UnityEngine_Object_UnityEngine_Object_System_Boolean.Invoke(null);
-#pragma warning restore 4014
-
 		}
 
 		[Preserve]
 		public static void CinemachineTouchInputMapper_op_Implicit()
 		{
-
-#pragma warning disable 4014
-
 			UnityEngine.Object local_exists = default(UnityEngine.Object);
 
 			object o;
@@ -1075,16 +804,11 @@ namespace Unity.VisualScripting.Generated.Aot
 			var StaticFunctionInvoker_UnityEngine_Object_System_Boolean = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
 			o = StaticFunctionInvoker_UnityEngine_Object_System_Boolean.Invoke(null, local_exists);
 			StaticFunctionInvoker_UnityEngine_Object_System_Boolean.Invoke(null);
-#pragma warning restore 4014
-
 		}
 
 		[Preserve]
 		public static void CinemachineTouchInputMapper_op_Equality()
 		{
-
-#pragma warning disable 4014
-
 			UnityEngine.Object local_lhs = default(UnityEngine.Object);
 			UnityEngine.Object local_rhs = default(UnityEngine.Object);
 
@@ -1094,16 +818,11 @@ namespace Unity.VisualScripting.Generated.Aot
 			var StaticFunctionInvoker_UnityEngine_Object_UnityEngine_Object_System_Boolean = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			o = StaticFunctionInvoker_UnityEngine_Object_UnityEngine_Object_System_Boolean.Invoke(null, local_lhs, local_rhs);
 			StaticFunctionInvoker_UnityEngine_Object_UnityEngine_Object_System_Boolean.Invoke(null);
-#pragma warning restore 4014
-
 		}
 
 		[Preserve]
 		public static void CinemachineTouchInputMapper_op_Inequality()
 		{
-
-#pragma warning disable 4014
-
 			UnityEngine.Object local_lhs = default(UnityEngine.Object);
 			UnityEngine.Object local_rhs = default(UnityEngine.Object);
 
@@ -1113,16 +832,11 @@ namespace Unity.VisualScripting.Generated.Aot
 			var StaticFunctionInvoker_UnityEngine_Object_UnityEngine_Object_System_Boolean = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			o = StaticFunctionInvoker_UnityEngine_Object_UnityEngine_Object_System_Boolean.Invoke(null, local_lhs, local_rhs);
 			StaticFunctionInvoker_UnityEngine_Object_UnityEngine_Object_System_Boolean.Invoke(null);
-#pragma warning restore 4014
-
 		}
 
 		[Preserve]
 		public static void CinemachineShot_op_Implicit()
 		{
-
-#pragma warning disable 4014
-
 			UnityEngine.Object local_exists = default(UnityEngine.Object);
 
 			object o;
@@ -1131,8 +845,6 @@ namespace Unity.VisualScripting.Generated.Aot
 			var StaticFunctionInvoker_UnityEngine_Object_System_Boolean = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
 			o = StaticFunctionInvoker_UnityEngine_Object_System_Boolean.Invoke(null, local_exists);
 			StaticFunctionInvoker_UnityEngine_Object_System_Boolean.Invoke(null);
-#pragma warning restore 4014
-
 		}
 
 	}
