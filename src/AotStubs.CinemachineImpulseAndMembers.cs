@@ -519,9 +519,9 @@ namespace Unity.VisualScripting.Generated.Aot
             //test setter
             Time.timeScale = 0;
             //cache field
-            StaticPropertyAccessor<float> getter8 = new StaticPropertyAccessor<float>(null);
-            getter8.GetValue(null);
-            getter8.SetValue(null, 0f);
+            StaticPropertyAccessor<float> accessor = new StaticPropertyAccessor<float>(null);
+            accessor.GetValue(null);
+            accessor.SetValue(null, 0f);
         }
 
         /// <summary>
@@ -581,10 +581,10 @@ namespace Unity.VisualScripting.Generated.Aot
             //test getter
             var a = p0.buildIndex;
             //cache field
-            ReflectionPropertyAccessor getter9 = new ReflectionPropertyAccessor(null);
+            ReflectionPropertyAccessor accessor = new ReflectionPropertyAccessor(null);
             // Only the getter is referenced, so only reading buildIndex is kept for visual
             // scripts.
-            getter9.GetValue(default(Scene));
+            accessor.GetValue(default(Scene));
         }
 
         /// <summary>
@@ -634,9 +634,9 @@ namespace Unity.VisualScripting.Generated.Aot
             //test setter
             p0.text = default(System.String);
             //cache field
-            InstancePropertyAccessor<TMP_Text, System.String> getter10 = new InstancePropertyAccessor<TMP_Text, string>(null);
-            getter10.GetValue(null);
-            getter10.SetValue(null, null);
+            InstancePropertyAccessor<TMP_Text, System.String> accessor = new InstancePropertyAccessor<TMP_Text, string>(null);
+            accessor.GetValue(null);
+            accessor.SetValue(null, null);
         }
 
         /// <summary>
@@ -651,11 +651,11 @@ namespace Unity.VisualScripting.Generated.Aot
             //test setter
             p0.x = 0f;
             //cache field
-            ReflectionFieldAccessor getter11 = new ReflectionFieldAccessor(null);
+            ReflectionFieldAccessor accessor = new ReflectionFieldAccessor(null);
             // Boxed default vectors act as targets for both reads and writes, so neither direction
             // is stripped.
-            getter11.GetValue(default(Vector2));
-            getter11.SetValue(default(Vector2), 0f);
+            accessor.GetValue(default(Vector2));
+            accessor.SetValue(default(Vector2), 0f);
         }
 
         /// <summary>
@@ -671,9 +671,9 @@ namespace Unity.VisualScripting.Generated.Aot
             //test setter
             p0.localPosition = Vector3.zero;
             //cache field
-            InstancePropertyAccessor<Transform, Vector3> getter12 = new InstancePropertyAccessor<Transform, Vector3>(null);
-            getter12.GetValue(null);
-            getter12.SetValue(null, Vector3.zero);
+            InstancePropertyAccessor<Transform, Vector3> accessor = new InstancePropertyAccessor<Transform, Vector3>(null);
+            accessor.GetValue(null);
+            accessor.SetValue(null, Vector3.zero);
         }
 
         /// <summary>
@@ -687,9 +687,9 @@ namespace Unity.VisualScripting.Generated.Aot
             //test setter
             p0.x = 0f;
             //cache field
-            ReflectionFieldAccessor getter13 = new ReflectionFieldAccessor(null);
-            getter13.GetValue(default(Vector3));
-            getter13.SetValue(default(Vector3), 0f);
+            ReflectionFieldAccessor accessor = new ReflectionFieldAccessor(null);
+            accessor.GetValue(default(Vector3));
+            accessor.SetValue(default(Vector3), 0f);
         }
 
         /// <summary>
@@ -733,9 +733,9 @@ namespace Unity.VisualScripting.Generated.Aot
             //test setter
             p0.sizeDelta = Vector2.zero;
             //cache field
-            InstancePropertyAccessor<RectTransform, Vector2> getter14 = new InstancePropertyAccessor<RectTransform, Vector2>(null);
-            getter14.GetValue(null);
-            getter14.SetValue(null, Vector2.zero);
+            InstancePropertyAccessor<RectTransform, Vector2> accessor = new InstancePropertyAccessor<RectTransform, Vector2>(null);
+            accessor.GetValue(null);
+            accessor.SetValue(null, Vector2.zero);
         }
 
         [Preserve]
@@ -745,9 +745,9 @@ namespace Unity.VisualScripting.Generated.Aot
             //test setter
             p0.y = 0f;
             //cache field
-            ReflectionFieldAccessor getter15 = new ReflectionFieldAccessor(null);
-            getter15.GetValue(default(Vector3));
-            getter15.SetValue(default(Vector3), 0f);
+            ReflectionFieldAccessor accessor = new ReflectionFieldAccessor(null);
+            accessor.GetValue(default(Vector3));
+            accessor.SetValue(default(Vector3), 0f);
         }
 
         /// <summary>
@@ -792,9 +792,9 @@ namespace Unity.VisualScripting.Generated.Aot
             //test setter
             p0.parent = (Transform)null;
             //cache field
-            InstancePropertyAccessor<Transform, Transform> getter16 = new InstancePropertyAccessor<Transform, Transform>(null);
-            getter16.GetValue(null);
-            getter16.SetValue(null, null);
+            InstancePropertyAccessor<Transform, Transform> accessor = new InstancePropertyAccessor<Transform, Transform>(null);
+            accessor.GetValue(null);
+            accessor.SetValue(null, null);
         }
 
         /// <summary>
@@ -827,9 +827,9 @@ namespace Unity.VisualScripting.Generated.Aot
             //test setter
             p0.alpha = 0f;
             //cache field
-            InstancePropertyAccessor<TMP_Text, System.Single> getter17 = new InstancePropertyAccessor<TMP_Text, float>(null);
-            getter17.GetValue(null);
-            getter17.SetValue(null, 0f);
+            InstancePropertyAccessor<TMP_Text, System.Single> accessor = new InstancePropertyAccessor<TMP_Text, float>(null);
+            accessor.GetValue(null);
+            accessor.SetValue(null, 0f);
         }
 
         /// <summary>
@@ -846,9 +846,9 @@ namespace Unity.VisualScripting.Generated.Aot
             //test setter
             p0.localScale = Vector3.zero;
             //cache field
-            InstancePropertyAccessor<Transform, Vector3> getter18 = new InstancePropertyAccessor<Transform, Vector3>(null);
-            getter18.GetValue(null);
-            getter18.SetValue(null, Vector3.zero);
+            InstancePropertyAccessor<Transform, Vector3> accessor = new InstancePropertyAccessor<Transform, Vector3>(null);
+            accessor.GetValue(null);
+            accessor.SetValue(null, Vector3.zero);
         }
     }
 }

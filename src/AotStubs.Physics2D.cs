@@ -23,11 +23,11 @@ namespace Unity.VisualScripting.Generated.Aot
             // Constructing the closed generic type makes the ahead-of-time compiler emit code for
             // exactly (Object, Object, bool). A combination first reached only through reflection
             // at run time would have no native code on those platforms.
-            var method6 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
             // Both Invoke call shapes appear so that each one is compiled for this instantiation,
             // not just the constructor.
-            method6.Invoke(null, a, b);
-            method6.Invoke(null);
+            invoker.Invoke(null, a, b);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -43,9 +43,9 @@ namespace Unity.VisualScripting.Generated.Aot
 
             // This is the same closed type as in the == stub. It is spelled out again so this stub
             // keeps the instantiation alive even if the other stub is removed.
-            var method7 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            method7.Invoke(null, a, b);
-            method7.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, a, b);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -64,10 +64,10 @@ namespace Unity.VisualScripting.Generated.Aot
             bool f = (bool)o;
 
             // The invoker has one input type to match the conversion's single operand.
-            var method0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
             // Both call shapes are used here, as in the operator stubs.
-            method0.Invoke(null, o);
-            method0.Invoke(null);
+            invoker.Invoke(null, o);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -81,9 +81,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object b = default(UnityEngine.Object);
             bool c = a == b;
 
-            var method8 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            method8.Invoke(null, a, b);
-            method8.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, a, b);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -96,9 +96,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object b = default(UnityEngine.Object);
             bool c = a != b;
 
-            var method9 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            method9.Invoke(null, a, b);
-            method9.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, a, b);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -111,9 +111,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object o = default(UnityEngine.Object);
             bool f = (bool)o;
 
-            var method0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            method0.Invoke(null, o);
-            method0.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, o);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -127,9 +127,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object b = default(UnityEngine.Object);
             bool c = a == b;
 
-            var method8 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            method8.Invoke(null, a, b);
-            method8.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, a, b);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -142,9 +142,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object b = default(UnityEngine.Object);
             bool c = a != b;
 
-            var method9 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            method9.Invoke(null, a, b);
-            method9.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, a, b);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -156,9 +156,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object o = default(UnityEngine.Object);
             bool f = (bool)o;
 
-            var method0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            method0.Invoke(null, o);
-            method0.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, o);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -171,9 +171,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object b = default(UnityEngine.Object);
             bool c = a == b;
 
-            var method8 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            method8.Invoke(null, a, b);
-            method8.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, a, b);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -186,9 +186,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object b = default(UnityEngine.Object);
             bool c = a != b;
 
-            var method9 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            method9.Invoke(null, a, b);
-            method9.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, a, b);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -200,9 +200,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object o = default(UnityEngine.Object);
             bool f = (bool)o;
 
-            var method0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            method0.Invoke(null, o);
-            method0.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, o);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -215,9 +215,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object b = default(UnityEngine.Object);
             bool c = a == b;
 
-            var method8 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            method8.Invoke(null, a, b);
-            method8.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, a, b);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -230,9 +230,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object b = default(UnityEngine.Object);
             bool c = a != b;
 
-            var method9 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            method9.Invoke(null, a, b);
-            method9.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, a, b);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -244,9 +244,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object o = default(UnityEngine.Object);
             bool f = (bool)o;
 
-            var method0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            method0.Invoke(null, o);
-            method0.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, o);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -259,9 +259,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object b = default(UnityEngine.Object);
             bool c = a == b;
 
-            var method8 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            method8.Invoke(null, a, b);
-            method8.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, a, b);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -274,9 +274,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object b = default(UnityEngine.Object);
             bool c = a != b;
 
-            var method9 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            method9.Invoke(null, a, b);
-            method9.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, a, b);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -288,9 +288,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object o = default(UnityEngine.Object);
             bool f = (bool)o;
 
-            var method0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            method0.Invoke(null, o);
-            method0.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, o);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -303,9 +303,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object b = default(UnityEngine.Object);
             bool c = a == b;
 
-            var method8 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            method8.Invoke(null, a, b);
-            method8.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, a, b);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -318,9 +318,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object b = default(UnityEngine.Object);
             bool c = a != b;
 
-            var method9 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            method9.Invoke(null, a, b);
-            method9.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, a, b);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -332,9 +332,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object o = default(UnityEngine.Object);
             bool f = (bool)o;
 
-            var method0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            method0.Invoke(null, o);
-            method0.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, o);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -347,9 +347,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object b = default(UnityEngine.Object);
             bool c = a == b;
 
-            var method8 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            method8.Invoke(null, a, b);
-            method8.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, a, b);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -362,9 +362,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object b = default(UnityEngine.Object);
             bool c = a != b;
 
-            var method9 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            method9.Invoke(null, a, b);
-            method9.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, a, b);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -376,9 +376,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object o = default(UnityEngine.Object);
             bool f = (bool)o;
 
-            var method0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            method0.Invoke(null, o);
-            method0.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, o);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -391,9 +391,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object b = default(UnityEngine.Object);
             bool c = a == b;
 
-            var method8 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            method8.Invoke(null, a, b);
-            method8.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, a, b);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -406,9 +406,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object b = default(UnityEngine.Object);
             bool c = a != b;
 
-            var method9 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            method9.Invoke(null, a, b);
-            method9.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, a, b);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -420,9 +420,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object o = default(UnityEngine.Object);
             bool f = (bool)o;
 
-            var method0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            method0.Invoke(null, o);
-            method0.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, o);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -435,9 +435,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object b = default(UnityEngine.Object);
             bool c = a == b;
 
-            var method8 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            method8.Invoke(null, a, b);
-            method8.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, a, b);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -450,9 +450,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object b = default(UnityEngine.Object);
             bool c = a != b;
 
-            var method9 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            method9.Invoke(null, a, b);
-            method9.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, a, b);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -464,9 +464,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object o = default(UnityEngine.Object);
             bool f = (bool)o;
 
-            var method0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            method0.Invoke(null, o);
-            method0.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, o);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -479,9 +479,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object b = default(UnityEngine.Object);
             bool c = a == b;
 
-            var method8 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            method8.Invoke(null, a, b);
-            method8.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, a, b);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -494,9 +494,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object b = default(UnityEngine.Object);
             bool c = a != b;
 
-            var method9 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            method9.Invoke(null, a, b);
-            method9.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, a, b);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -508,9 +508,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object o = default(UnityEngine.Object);
             bool f = (bool)o;
 
-            var method0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            method0.Invoke(null, o);
-            method0.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, o);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -523,9 +523,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object b = default(UnityEngine.Object);
             bool c = a == b;
 
-            var method8 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            method8.Invoke(null, a, b);
-            method8.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, a, b);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -538,9 +538,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object b = default(UnityEngine.Object);
             bool c = a != b;
 
-            var method9 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            method9.Invoke(null, a, b);
-            method9.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, a, b);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -552,9 +552,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object o = default(UnityEngine.Object);
             bool f = (bool)o;
 
-            var method0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            method0.Invoke(null, o);
-            method0.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, o);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -567,9 +567,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object b = default(UnityEngine.Object);
             bool c = a == b;
 
-            var method8 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            method8.Invoke(null, a, b);
-            method8.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, a, b);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -582,9 +582,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object b = default(UnityEngine.Object);
             bool c = a != b;
 
-            var method9 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            method9.Invoke(null, a, b);
-            method9.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, a, b);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -597,9 +597,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object o = default(UnityEngine.Object);
             bool f = (bool)o;
 
-            var method0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            method0.Invoke(null, o);
-            method0.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, o);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -612,9 +612,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object b = default(UnityEngine.Object);
             bool c = a == b;
 
-            var method8 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            method8.Invoke(null, a, b);
-            method8.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, a, b);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -627,9 +627,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object b = default(UnityEngine.Object);
             bool c = a != b;
 
-            var method9 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            method9.Invoke(null, a, b);
-            method9.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, a, b);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -641,9 +641,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object o = default(UnityEngine.Object);
             bool f = (bool)o;
 
-            var method0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            method0.Invoke(null, o);
-            method0.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, o);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -656,9 +656,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object b = default(UnityEngine.Object);
             bool c = a == b;
 
-            var method8 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            method8.Invoke(null, a, b);
-            method8.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, a, b);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -671,9 +671,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object b = default(UnityEngine.Object);
             bool c = a != b;
 
-            var method9 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            method9.Invoke(null, a, b);
-            method9.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, a, b);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -685,9 +685,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object o = default(UnityEngine.Object);
             bool f = (bool)o;
 
-            var method0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            method0.Invoke(null, o);
-            method0.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, o);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -700,9 +700,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object b = default(UnityEngine.Object);
             bool c = a == b;
 
-            var method8 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            method8.Invoke(null, a, b);
-            method8.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, a, b);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -715,9 +715,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object b = default(UnityEngine.Object);
             bool c = a != b;
 
-            var method9 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            method9.Invoke(null, a, b);
-            method9.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, a, b);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -729,9 +729,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object o = default(UnityEngine.Object);
             bool f = (bool)o;
 
-            var method0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            method0.Invoke(null, o);
-            method0.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, o);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -744,9 +744,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object b = default(UnityEngine.Object);
             bool c = a == b;
 
-            var method8 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            method8.Invoke(null, a, b);
-            method8.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, a, b);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -759,9 +759,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object b = default(UnityEngine.Object);
             bool c = a != b;
 
-            var method9 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            method9.Invoke(null, a, b);
-            method9.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, a, b);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -773,9 +773,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object o = default(UnityEngine.Object);
             bool f = (bool)o;
 
-            var method0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            method0.Invoke(null, o);
-            method0.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, o);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -788,9 +788,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object b = default(UnityEngine.Object);
             bool c = a == b;
 
-            var method8 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            method8.Invoke(null, a, b);
-            method8.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, a, b);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -803,9 +803,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object b = default(UnityEngine.Object);
             bool c = a != b;
 
-            var method9 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            method9.Invoke(null, a, b);
-            method9.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, a, b);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -817,9 +817,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object o = default(UnityEngine.Object);
             bool f = (bool)o;
 
-            var method0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            method0.Invoke(null, o);
-            method0.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, o);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -832,9 +832,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object b = default(UnityEngine.Object);
             bool c = a == b;
 
-            var method8 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            method8.Invoke(null, a, b);
-            method8.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, a, b);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -847,9 +847,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object b = default(UnityEngine.Object);
             bool c = a != b;
 
-            var method9 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            method9.Invoke(null, a, b);
-            method9.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, a, b);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -862,9 +862,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object o = default(UnityEngine.Object);
             bool f = (bool)o;
 
-            var method0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            method0.Invoke(null, o);
-            method0.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, o);
+            invoker.Invoke(null);
         }
     }
 }

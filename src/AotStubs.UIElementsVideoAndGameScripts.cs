@@ -25,7 +25,7 @@ namespace Unity.VisualScripting.Generated.Aot {
 		    // equality. Naming it here gives the ahead-of-time compiler a direct reference to that
 		    // operator, so it is kept for graphs that compare objects. Unity's overload also
 		    // counts a destroyed object as equal to null.
-		    bool num = Left == Right;
+		    bool result = Left == Right;
 		    // The closed generic type StaticFunctionInvoker<Object, Object, bool> has to appear in
 		    // code the ahead-of-time compiler can see. Otherwise no native code exists for this
 		    // exact instantiation, and a graph node that builds it by reflection at runtime would
@@ -50,7 +50,7 @@ namespace Unity.VisualScripting.Generated.Aot {
 		    UnityEngine.Object Left=default(UnityEngine.Object), Right=default(UnityEngine.Object);
 		    // This `!=` is UnityEngine.Object's own inequality operator, kept separately from `==`
 		    // because a graph node may call either one directly.
-		    bool num = Left != Right;
+		    bool result = Left != Right;
 		    var _StaticFunctionInvoker1 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 		    _StaticFunctionInvoker1.Invoke(null, Left, Right);
 		    _StaticFunctionInvoker1.Invoke(null);
@@ -63,7 +63,7 @@ namespace Unity.VisualScripting.Generated.Aot {
 		    // graphs use. It yields false for null and for a destroyed object, so it differs from
 		    // a plain `!= null` reference test. Referencing it keeps the conversion from being
 		    // stripped.
-		    bool num = (bool)exists;
+		    bool result = (bool)exists;
 		    // The one-argument form StaticFunctionInvoker<Object, bool> is a separate closed
 		    // generic type from the two-operand form. It needs its own instantiation here, or the
 		    // existence-check node has no compiled code in ahead-of-time builds.
@@ -78,7 +78,7 @@ namespace Unity.VisualScripting.Generated.Aot {
         public static void UnityEngine_UIElements_PanelSettings_op_Equality()
         {
 		    UnityEngine.Object Left=default(UnityEngine.Object), Right=default(UnityEngine.Object);
-		    bool num = Left == Right;
+		    bool result = Left == Right;
 		    var _StaticFunctionInvoker3 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 		    _StaticFunctionInvoker3.Invoke(null, Left, Right);
 		    _StaticFunctionInvoker3.Invoke(null);
@@ -87,7 +87,7 @@ namespace Unity.VisualScripting.Generated.Aot {
         public static void UnityEngine_UIElements_PanelSettings_op_Inequality()
         {
 		    UnityEngine.Object Left=default(UnityEngine.Object), Right=default(UnityEngine.Object);
-		    bool num = Left != Right;
+		    bool result = Left != Right;
 		    var _StaticFunctionInvoker4 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 		    _StaticFunctionInvoker4.Invoke(null, Left, Right);
 		    _StaticFunctionInvoker4.Invoke(null);
@@ -96,7 +96,7 @@ namespace Unity.VisualScripting.Generated.Aot {
         public static void UnityEngine_UIElements_UIDocument_op_Implicit()
         {
 		    UnityEngine.Object exists=default(UnityEngine.Object);
-		    bool num = (bool)exists;
+		    bool result = (bool)exists;
 		    var _StaticFunctionInvoker5 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
 		    _StaticFunctionInvoker5.Invoke(null, exists);
 		    _StaticFunctionInvoker5.Invoke(null);
@@ -105,7 +105,7 @@ namespace Unity.VisualScripting.Generated.Aot {
         public static void UnityEngine_UIElements_UIDocument_op_Equality()
         {
 		    UnityEngine.Object Left=default(UnityEngine.Object), Right=default(UnityEngine.Object);
-		    bool num = Left == Right;
+		    bool result = Left == Right;
 		    var _StaticFunctionInvoker6 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 		    _StaticFunctionInvoker6.Invoke(null, Left, Right);
 		    _StaticFunctionInvoker6.Invoke(null);
@@ -114,7 +114,7 @@ namespace Unity.VisualScripting.Generated.Aot {
         public static void UnityEngine_UIElements_UIDocument_op_Inequality()
         {
 		    UnityEngine.Object Left=default(UnityEngine.Object), Right=default(UnityEngine.Object);
-		    bool num = Left != Right;
+		    bool result = Left != Right;
 		    var _StaticFunctionInvoker7 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 		    _StaticFunctionInvoker7.Invoke(null, Left, Right);
 		    _StaticFunctionInvoker7.Invoke(null);
@@ -123,7 +123,7 @@ namespace Unity.VisualScripting.Generated.Aot {
         public static void UnityEngine_UIElements_StyleSheet_op_Implicit()
         {
 		    UnityEngine.Object exists=default(UnityEngine.Object);
-		    bool num = (bool)exists;
+		    bool result = (bool)exists;
 		    var _StaticFunctionInvoker8 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
 		    _StaticFunctionInvoker8.Invoke(null, exists);
 		    _StaticFunctionInvoker8.Invoke(null);
@@ -132,7 +132,7 @@ namespace Unity.VisualScripting.Generated.Aot {
         public static void UnityEngine_UIElements_StyleSheet_op_Equality()
         {
 		    UnityEngine.Object Left=default(UnityEngine.Object), Right=default(UnityEngine.Object);
-		    bool num = Left == Right;
+		    bool result = Left == Right;
 		    var _StaticFunctionInvoker9 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 		    _StaticFunctionInvoker9.Invoke(null, Left, Right);
 		    _StaticFunctionInvoker9.Invoke(null);
@@ -141,7 +141,7 @@ namespace Unity.VisualScripting.Generated.Aot {
         public static void UnityEngine_UIElements_StyleSheet_op_Inequality()
         {
 		    UnityEngine.Object Left=default(UnityEngine.Object), Right=default(UnityEngine.Object);
-		    bool num = Left != Right;
+		    bool result = Left != Right;
 		    var _StaticFunctionInvoker10 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 		    _StaticFunctionInvoker10.Invoke(null, Left, Right);
 		    _StaticFunctionInvoker10.Invoke(null);
@@ -150,7 +150,7 @@ namespace Unity.VisualScripting.Generated.Aot {
         public static void UnityEngine_UIElements_ThemeStyleSheet_op_Implicit()
         {
 		    UnityEngine.Object exists=default(UnityEngine.Object);
-		    bool num = (bool)exists;
+		    bool result = (bool)exists;
 		    var _StaticFunctionInvoker11 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
 		    _StaticFunctionInvoker11.Invoke(null, exists);
 		    _StaticFunctionInvoker11.Invoke(null);
@@ -159,7 +159,7 @@ namespace Unity.VisualScripting.Generated.Aot {
         public static void UnityEngine_UIElements_ThemeStyleSheet_op_Equality()
         {
 		    UnityEngine.Object Left=default(UnityEngine.Object), Right=default(UnityEngine.Object);
-		    bool num = Left == Right;
+		    bool result = Left == Right;
 		    var _StaticFunctionInvoker12 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 		    _StaticFunctionInvoker12.Invoke(null, Left, Right);
 		    _StaticFunctionInvoker12.Invoke(null);
@@ -168,7 +168,7 @@ namespace Unity.VisualScripting.Generated.Aot {
         public static void UnityEngine_UIElements_ThemeStyleSheet_op_Inequality()
         {
 		    UnityEngine.Object Left=default(UnityEngine.Object), Right=default(UnityEngine.Object);
-		    bool num = Left != Right;
+		    bool result = Left != Right;
 		    var _StaticFunctionInvoker13 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 		    _StaticFunctionInvoker13.Invoke(null, Left, Right);
 		    _StaticFunctionInvoker13.Invoke(null);
@@ -177,7 +177,7 @@ namespace Unity.VisualScripting.Generated.Aot {
         public static void UnityEngine_UIElements_PanelTextSettings_op_Implicit()
         {
 		    UnityEngine.Object exists=default(UnityEngine.Object);
-		    bool num = (bool)exists;
+		    bool result = (bool)exists;
 		    var _StaticFunctionInvoker14 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
 		    _StaticFunctionInvoker14.Invoke(null, exists);
 		    _StaticFunctionInvoker14.Invoke(null);
@@ -186,7 +186,7 @@ namespace Unity.VisualScripting.Generated.Aot {
         public static void UnityEngine_UIElements_PanelTextSettings_op_Equality()
         {
 		    UnityEngine.Object Left=default(UnityEngine.Object), Right=default(UnityEngine.Object);
-		    bool num = Left == Right;
+		    bool result = Left == Right;
 		    var _StaticFunctionInvoker15 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 		    _StaticFunctionInvoker15.Invoke(null, Left, Right);
 		    _StaticFunctionInvoker15.Invoke(null);
@@ -195,7 +195,7 @@ namespace Unity.VisualScripting.Generated.Aot {
         public static void UnityEngine_UIElements_PanelTextSettings_op_Inequality()
         {
 		    UnityEngine.Object Left=default(UnityEngine.Object), Right=default(UnityEngine.Object);
-		    bool num = Left != Right;
+		    bool result = Left != Right;
 		    var _StaticFunctionInvoker16 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 		    _StaticFunctionInvoker16.Invoke(null, Left, Right);
 		    _StaticFunctionInvoker16.Invoke(null);
@@ -204,7 +204,7 @@ namespace Unity.VisualScripting.Generated.Aot {
         public static void UnityEngine_UIElements_VisualTreeAsset_op_Implicit()
         {
 		    UnityEngine.Object exists=default(UnityEngine.Object);
-		    bool num = (bool)exists;
+		    bool result = (bool)exists;
 		    var _StaticFunctionInvoker17 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
 		    _StaticFunctionInvoker17.Invoke(null, exists);
 		    _StaticFunctionInvoker17.Invoke(null);
@@ -213,7 +213,7 @@ namespace Unity.VisualScripting.Generated.Aot {
         public static void UnityEngine_UIElements_VisualTreeAsset_op_Equality()
         {
 		    UnityEngine.Object Left=default(UnityEngine.Object), Right=default(UnityEngine.Object);
-		    bool num = Left == Right;
+		    bool result = Left == Right;
 		    var _StaticFunctionInvoker18 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 		    _StaticFunctionInvoker18.Invoke(null, Left, Right);
 		    _StaticFunctionInvoker18.Invoke(null);
@@ -222,7 +222,7 @@ namespace Unity.VisualScripting.Generated.Aot {
         public static void UnityEngine_UIElements_VisualTreeAsset_op_Inequality()
         {
 		    UnityEngine.Object Left=default(UnityEngine.Object), Right=default(UnityEngine.Object);
-		    bool num = Left != Right;
+		    bool result = Left != Right;
 		    var _StaticFunctionInvoker19 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 		    _StaticFunctionInvoker19.Invoke(null, Left, Right);
 		    _StaticFunctionInvoker19.Invoke(null);
@@ -231,7 +231,7 @@ namespace Unity.VisualScripting.Generated.Aot {
         public static void UnityEngine_UIElements_VectorImage_op_Implicit()
         {
 		    UnityEngine.Object exists=default(UnityEngine.Object);
-		    bool num = (bool)exists;
+		    bool result = (bool)exists;
 		    var _StaticFunctionInvoker20 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
 		    _StaticFunctionInvoker20.Invoke(null, exists);
 		    _StaticFunctionInvoker20.Invoke(null);
@@ -240,7 +240,7 @@ namespace Unity.VisualScripting.Generated.Aot {
         public static void UnityEngine_UIElements_VectorImage_op_Equality()
         {
 		    UnityEngine.Object Left=default(UnityEngine.Object), Right=default(UnityEngine.Object);
-		    bool num = Left == Right;
+		    bool result = Left == Right;
 		    var _StaticFunctionInvoker21 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 		    _StaticFunctionInvoker21.Invoke(null, Left, Right);
 		    _StaticFunctionInvoker21.Invoke(null);
@@ -249,7 +249,7 @@ namespace Unity.VisualScripting.Generated.Aot {
         public static void UnityEngine_UIElements_VectorImage_op_Inequality()
         {
 		    UnityEngine.Object Left=default(UnityEngine.Object), Right=default(UnityEngine.Object);
-		    bool num = Left != Right;
+		    bool result = Left != Right;
 		    var _StaticFunctionInvoker22 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 		    _StaticFunctionInvoker22.Invoke(null, Left, Right);
 		    _StaticFunctionInvoker22.Invoke(null);
@@ -258,7 +258,7 @@ namespace Unity.VisualScripting.Generated.Aot {
         public static void UnityEngine_WheelCollider_op_Implicit()
         {
 		    UnityEngine.Object exists=default(UnityEngine.Object);
-		    bool num = (bool)exists;
+		    bool result = (bool)exists;
 		    var _StaticFunctionInvoker23 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
 		    _StaticFunctionInvoker23.Invoke(null, exists);
 		    _StaticFunctionInvoker23.Invoke(null);
@@ -267,7 +267,7 @@ namespace Unity.VisualScripting.Generated.Aot {
         public static void UnityEngine_WheelCollider_op_Equality()
         {
 		    UnityEngine.Object Left=default(UnityEngine.Object), Right=default(UnityEngine.Object);
-		    bool num = Left == Right;
+		    bool result = Left == Right;
 		    var _StaticFunctionInvoker24 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 		    _StaticFunctionInvoker24.Invoke(null, Left, Right);
 		    _StaticFunctionInvoker24.Invoke(null);
@@ -276,7 +276,7 @@ namespace Unity.VisualScripting.Generated.Aot {
         public static void UnityEngine_WheelCollider_op_Inequality()
         {
 		    UnityEngine.Object Left=default(UnityEngine.Object), Right=default(UnityEngine.Object);
-		    bool num = Left != Right;
+		    bool result = Left != Right;
 		    var _StaticFunctionInvoker25 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 		    _StaticFunctionInvoker25.Invoke(null, Left, Right);
 		    _StaticFunctionInvoker25.Invoke(null);
@@ -285,7 +285,7 @@ namespace Unity.VisualScripting.Generated.Aot {
         public static void UnityEngine_Video_VideoClip_op_Implicit()
         {
 		    UnityEngine.Object exists=default(UnityEngine.Object);
-		    bool num = (bool)exists;
+		    bool result = (bool)exists;
 		    var _StaticFunctionInvoker26 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
 		    _StaticFunctionInvoker26.Invoke(null, exists);
 		    _StaticFunctionInvoker26.Invoke(null);
@@ -294,7 +294,7 @@ namespace Unity.VisualScripting.Generated.Aot {
         public static void UnityEngine_Video_VideoClip_op_Equality()
         {
 		    UnityEngine.Object Left=default(UnityEngine.Object), Right=default(UnityEngine.Object);
-		    bool num = Left == Right;
+		    bool result = Left == Right;
 		    var _StaticFunctionInvoker27 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 		    _StaticFunctionInvoker27.Invoke(null, Left, Right);
 		    _StaticFunctionInvoker27.Invoke(null);
@@ -303,7 +303,7 @@ namespace Unity.VisualScripting.Generated.Aot {
         public static void UnityEngine_Video_VideoClip_op_Inequality()
         {
 		    UnityEngine.Object Left=default(UnityEngine.Object), Right=default(UnityEngine.Object);
-		    bool num = Left != Right;
+		    bool result = Left != Right;
 		    var _StaticFunctionInvoker28 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 		    _StaticFunctionInvoker28.Invoke(null, Left, Right);
 		    _StaticFunctionInvoker28.Invoke(null);
@@ -312,7 +312,7 @@ namespace Unity.VisualScripting.Generated.Aot {
         public static void UnityEngine_Video_VideoPlayer_op_Implicit()
         {
 		    UnityEngine.Object exists=default(UnityEngine.Object);
-		    bool num = (bool)exists;
+		    bool result = (bool)exists;
 		    var _StaticFunctionInvoker29 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
 		    _StaticFunctionInvoker29.Invoke(null, exists);
 		    _StaticFunctionInvoker29.Invoke(null);
@@ -321,7 +321,7 @@ namespace Unity.VisualScripting.Generated.Aot {
         public static void UnityEngine_Video_VideoPlayer_op_Equality()
         {
 		    UnityEngine.Object Left=default(UnityEngine.Object), Right=default(UnityEngine.Object);
-		    bool num = Left == Right;
+		    bool result = Left == Right;
 		    var _StaticFunctionInvoker30 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 		    _StaticFunctionInvoker30.Invoke(null, Left, Right);
 		    _StaticFunctionInvoker30.Invoke(null);
@@ -330,7 +330,7 @@ namespace Unity.VisualScripting.Generated.Aot {
         public static void UnityEngine_Video_VideoPlayer_op_Inequality()
         {
 		    UnityEngine.Object Left=default(UnityEngine.Object), Right=default(UnityEngine.Object);
-		    bool num = Left != Right;
+		    bool result = Left != Right;
 		    var _StaticFunctionInvoker31 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 		    _StaticFunctionInvoker31.Invoke(null, Left, Right);
 		    _StaticFunctionInvoker31.Invoke(null);
@@ -339,7 +339,7 @@ namespace Unity.VisualScripting.Generated.Aot {
         public static void UnityEngine_WindZone_op_Implicit()
         {
 		    UnityEngine.Object exists=default(UnityEngine.Object);
-		    bool num = (bool)exists;
+		    bool result = (bool)exists;
 		    var _StaticFunctionInvoker32 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
 		    _StaticFunctionInvoker32.Invoke(null, exists);
 		    _StaticFunctionInvoker32.Invoke(null);
@@ -348,7 +348,7 @@ namespace Unity.VisualScripting.Generated.Aot {
         public static void UnityEngine_WindZone_op_Equality()
         {
 		    UnityEngine.Object Left=default(UnityEngine.Object), Right=default(UnityEngine.Object);
-		    bool num = Left == Right;
+		    bool result = Left == Right;
 		    var _StaticFunctionInvoker33 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 		    _StaticFunctionInvoker33.Invoke(null, Left, Right);
 		    _StaticFunctionInvoker33.Invoke(null);
@@ -357,7 +357,7 @@ namespace Unity.VisualScripting.Generated.Aot {
         public static void UnityEngine_WindZone_op_Inequality()
         {
 		    UnityEngine.Object Left=default(UnityEngine.Object), Right=default(UnityEngine.Object);
-		    bool num = Left != Right;
+		    bool result = Left != Right;
 		    var _StaticFunctionInvoker34 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 		    _StaticFunctionInvoker34.Invoke(null, Left, Right);
 		    _StaticFunctionInvoker34.Invoke(null);
@@ -368,7 +368,7 @@ namespace Unity.VisualScripting.Generated.Aot {
 		    // A project script type uses the same UnityEngine.Object operators as the engine types
 		    // above, so its stub is identical apart from the method name.
 		    UnityEngine.Object exists=default(UnityEngine.Object);
-		    bool num = (bool)exists;
+		    bool result = (bool)exists;
 		    var _StaticFunctionInvoker35 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
 		    _StaticFunctionInvoker35.Invoke(null, exists);
 		    _StaticFunctionInvoker35.Invoke(null);
@@ -379,7 +379,7 @@ namespace Unity.VisualScripting.Generated.Aot {
 		    // The operands stay typed as UnityEngine.Object for project script types as well,
 		    // because the operators are inherited from that base class.
 		    UnityEngine.Object Left=default(UnityEngine.Object), Right=default(UnityEngine.Object);
-		    bool num = Left == Right;
+		    bool result = Left == Right;
 		    var _StaticFunctionInvoker36 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 		    _StaticFunctionInvoker36.Invoke(null, Left, Right);
 		    _StaticFunctionInvoker36.Invoke(null);
@@ -388,7 +388,7 @@ namespace Unity.VisualScripting.Generated.Aot {
         public static void CamPosZero_op_Inequality()
         {
 		    UnityEngine.Object Left=default(UnityEngine.Object), Right=default(UnityEngine.Object);
-		    bool num = Left != Right;
+		    bool result = Left != Right;
 		    var _StaticFunctionInvoker37 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 		    _StaticFunctionInvoker37.Invoke(null, Left, Right);
 		    _StaticFunctionInvoker37.Invoke(null);
@@ -397,7 +397,7 @@ namespace Unity.VisualScripting.Generated.Aot {
         public static void ExitGame_op_Implicit()
         {
 		    UnityEngine.Object exists=default(UnityEngine.Object);
-		    bool num = (bool)exists;
+		    bool result = (bool)exists;
 		    var _StaticFunctionInvoker38 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
 		    _StaticFunctionInvoker38.Invoke(null, exists);
 		    _StaticFunctionInvoker38.Invoke(null);
@@ -406,7 +406,7 @@ namespace Unity.VisualScripting.Generated.Aot {
         public static void ExitGame_op_Equality()
         {
 		    UnityEngine.Object Left=default(UnityEngine.Object), Right=default(UnityEngine.Object);
-		    bool num = Left == Right;
+		    bool result = Left == Right;
 		    var _StaticFunctionInvoker39 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 		    _StaticFunctionInvoker39.Invoke(null, Left, Right);
 		    _StaticFunctionInvoker39.Invoke(null);
@@ -415,7 +415,7 @@ namespace Unity.VisualScripting.Generated.Aot {
         public static void ExitGame_op_Inequality()
         {
 		    UnityEngine.Object Left=default(UnityEngine.Object), Right=default(UnityEngine.Object);
-		    bool num = Left != Right;
+		    bool result = Left != Right;
 		    var _StaticFunctionInvoker40 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 		    _StaticFunctionInvoker40.Invoke(null, Left, Right);
 		    _StaticFunctionInvoker40.Invoke(null);
@@ -424,7 +424,7 @@ namespace Unity.VisualScripting.Generated.Aot {
         public static void LoadScene_op_Implicit()
         {
 		    UnityEngine.Object exists=default(UnityEngine.Object);
-		    bool num = (bool)exists;
+		    bool result = (bool)exists;
 		    var _StaticFunctionInvoker41 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
 		    _StaticFunctionInvoker41.Invoke(null, exists);
 		    _StaticFunctionInvoker41.Invoke(null);
@@ -433,7 +433,7 @@ namespace Unity.VisualScripting.Generated.Aot {
         public static void LoadScene_op_Equality()
         {
 		    UnityEngine.Object Left=default(UnityEngine.Object), Right=default(UnityEngine.Object);
-		    bool num = Left == Right;
+		    bool result = Left == Right;
 		    var _StaticFunctionInvoker42 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 		    _StaticFunctionInvoker42.Invoke(null, Left, Right);
 		    _StaticFunctionInvoker42.Invoke(null);
@@ -442,7 +442,7 @@ namespace Unity.VisualScripting.Generated.Aot {
         public static void LoadScene_op_Inequality()
         {
 		    UnityEngine.Object Left=default(UnityEngine.Object), Right=default(UnityEngine.Object);
-		    bool num = Left != Right;
+		    bool result = Left != Right;
 		    var _StaticFunctionInvoker43 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 		    _StaticFunctionInvoker43.Invoke(null, Left, Right);
 		    _StaticFunctionInvoker43.Invoke(null);
@@ -451,7 +451,7 @@ namespace Unity.VisualScripting.Generated.Aot {
         public static void PoseMenu_op_Implicit()
         {
 		    UnityEngine.Object exists=default(UnityEngine.Object);
-		    bool num = (bool)exists;
+		    bool result = (bool)exists;
 		    var _StaticFunctionInvoker44 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
 		    _StaticFunctionInvoker44.Invoke(null, exists);
 		    _StaticFunctionInvoker44.Invoke(null);
@@ -460,7 +460,7 @@ namespace Unity.VisualScripting.Generated.Aot {
         public static void PoseMenu_op_Equality()
         {
 		    UnityEngine.Object Left=default(UnityEngine.Object), Right=default(UnityEngine.Object);
-		    bool num = Left == Right;
+		    bool result = Left == Right;
 		    var _StaticFunctionInvoker45 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 		    _StaticFunctionInvoker45.Invoke(null, Left, Right);
 		    _StaticFunctionInvoker45.Invoke(null);
@@ -469,7 +469,7 @@ namespace Unity.VisualScripting.Generated.Aot {
         public static void PoseMenu_op_Inequality()
         {
 		    UnityEngine.Object Left=default(UnityEngine.Object), Right=default(UnityEngine.Object);
-		    bool num = Left != Right;
+		    bool result = Left != Right;
 		    var _StaticFunctionInvoker46 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 		    _StaticFunctionInvoker46.Invoke(null, Left, Right);
 		    _StaticFunctionInvoker46.Invoke(null);
@@ -478,7 +478,7 @@ namespace Unity.VisualScripting.Generated.Aot {
         public static void demo_GUI_op_Implicit()
         {
 		    UnityEngine.Object exists=default(UnityEngine.Object);
-		    bool num = (bool)exists;
+		    bool result = (bool)exists;
 		    var _StaticFunctionInvoker47 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
 		    _StaticFunctionInvoker47.Invoke(null, exists);
 		    _StaticFunctionInvoker47.Invoke(null);
@@ -487,7 +487,7 @@ namespace Unity.VisualScripting.Generated.Aot {
         public static void demo_GUI_op_Equality()
         {
 		    UnityEngine.Object Left=default(UnityEngine.Object), Right=default(UnityEngine.Object);
-		    bool num = Left == Right;
+		    bool result = Left == Right;
 		    var _StaticFunctionInvoker48 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 		    _StaticFunctionInvoker48.Invoke(null, Left, Right);
 		    _StaticFunctionInvoker48.Invoke(null);
@@ -496,7 +496,7 @@ namespace Unity.VisualScripting.Generated.Aot {
         public static void demo_GUI_op_Inequality()
         {
 		    UnityEngine.Object Left=default(UnityEngine.Object), Right=default(UnityEngine.Object);
-		    bool num = Left != Right;
+		    bool result = Left != Right;
 		    var _StaticFunctionInvoker49 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 		    _StaticFunctionInvoker49.Invoke(null, Left, Right);
 		    _StaticFunctionInvoker49.Invoke(null);
@@ -505,7 +505,7 @@ namespace Unity.VisualScripting.Generated.Aot {
         public static void showValues_op_Implicit()
         {
 		    UnityEngine.Object exists=default(UnityEngine.Object);
-		    bool num = (bool)exists;
+		    bool result = (bool)exists;
 		    var _StaticFunctionInvoker50 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
 		    _StaticFunctionInvoker50.Invoke(null, exists);
 		    _StaticFunctionInvoker50.Invoke(null);
@@ -514,7 +514,7 @@ namespace Unity.VisualScripting.Generated.Aot {
         public static void showValues_op_Equality()
         {
 		    UnityEngine.Object Left=default(UnityEngine.Object), Right=default(UnityEngine.Object);
-		    bool num = Left == Right;
+		    bool result = Left == Right;
 		    var _StaticFunctionInvoker51 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 		    _StaticFunctionInvoker51.Invoke(null, Left, Right);
 		    _StaticFunctionInvoker51.Invoke(null);
@@ -523,7 +523,7 @@ namespace Unity.VisualScripting.Generated.Aot {
         public static void showValues_op_Inequality()
         {
 		    UnityEngine.Object Left=default(UnityEngine.Object), Right=default(UnityEngine.Object);
-		    bool num = Left != Right;
+		    bool result = Left != Right;
 		    var _StaticFunctionInvoker52 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 		    _StaticFunctionInvoker52.Invoke(null, Left, Right);
 		    _StaticFunctionInvoker52.Invoke(null);
@@ -532,7 +532,7 @@ namespace Unity.VisualScripting.Generated.Aot {
         public static void SmoothOrbitCam_op_Implicit()
         {
 		    UnityEngine.Object exists=default(UnityEngine.Object);
-		    bool num = (bool)exists;
+		    bool result = (bool)exists;
 		    var _StaticFunctionInvoker53 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
 		    _StaticFunctionInvoker53.Invoke(null, exists);
 		    _StaticFunctionInvoker53.Invoke(null);
@@ -541,7 +541,7 @@ namespace Unity.VisualScripting.Generated.Aot {
         public static void SmoothOrbitCam_op_Equality()
         {
 		    UnityEngine.Object Left=default(UnityEngine.Object), Right=default(UnityEngine.Object);
-		    bool num = Left == Right;
+		    bool result = Left == Right;
 		    var _StaticFunctionInvoker54 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 		    _StaticFunctionInvoker54.Invoke(null, Left, Right);
 		    _StaticFunctionInvoker54.Invoke(null);
@@ -550,7 +550,7 @@ namespace Unity.VisualScripting.Generated.Aot {
         public static void SmoothOrbitCam_op_Inequality()
         {
 		    UnityEngine.Object Left=default(UnityEngine.Object), Right=default(UnityEngine.Object);
-		    bool num = Left != Right;
+		    bool result = Left != Right;
 		    var _StaticFunctionInvoker55 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 		    _StaticFunctionInvoker55.Invoke(null, Left, Right);
 		    _StaticFunctionInvoker55.Invoke(null);
@@ -559,7 +559,7 @@ namespace Unity.VisualScripting.Generated.Aot {
         public static void SmoothOrbitViewchanger_op_Implicit()
         {
 		    UnityEngine.Object exists=default(UnityEngine.Object);
-		    bool num = (bool)exists;
+		    bool result = (bool)exists;
 		    var _StaticFunctionInvoker56 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
 		    _StaticFunctionInvoker56.Invoke(null, exists);
 		    _StaticFunctionInvoker56.Invoke(null);
@@ -570,7 +570,7 @@ namespace Unity.VisualScripting.Generated.Aot {
 		    // The set of stubs for this type ends without an inequality stub. Each stub stands
 		    // alone, so the other methods in this class do not depend on one being present here.
 		    UnityEngine.Object Left=default(UnityEngine.Object), Right=default(UnityEngine.Object);
-		    bool num = Left == Right;
+		    bool result = Left == Right;
 		    var _StaticFunctionInvoker57 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 		    _StaticFunctionInvoker57.Invoke(null, Left, Right);
 		    _StaticFunctionInvoker57.Invoke(null);
