@@ -25,9 +25,6 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object local_lhs = default(UnityEngine.Object);
 			UnityEngine.Object local_rhs = default(UnityEngine.Object);
 
-			// o has type object so it can take the result of Invoke whatever the invoker's
-			// declared result type is.
-			object o;
 			// The operands are typed as UnityEngine.Object, so the operator referenced is
 			// UnityEngine.Object's ==, even though the stub is named for TimelineAsset. With both
 			// operands null it would give true. The value goes to the discard because only the
@@ -41,11 +38,10 @@ namespace Unity.VisualScripting.Generated.Aot
 			// constructor's signature. Nothing later in this method reads the invoker's state.
 			var StaticFunctionInvoker_UnityEngine_Object_UnityEngine_Object_System_Boolean = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			// This call references the Invoke overload that takes both operands for this exact
-			// instantiation. Assigning to o keeps the returned value in use as well as the call
-			// itself.
-			o = StaticFunctionInvoker_UnityEngine_Object_UnityEngine_Object_System_Boolean.Invoke(null, local_lhs, local_rhs);
+			// instantiation.
+			StaticFunctionInvoker_UnityEngine_Object_UnityEngine_Object_System_Boolean.Invoke(null, local_lhs, local_rhs);
 			// The one-argument Invoke is a different overload from the one above. Referencing it
-			// keeps its code for the same closed type as well. Its result is not stored.
+			// keeps its code for the same closed type as well.
 			StaticFunctionInvoker_UnityEngine_Object_UnityEngine_Object_System_Boolean.Invoke(null);
 		}
 
@@ -59,14 +55,13 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object local_lhs = default(UnityEngine.Object);
 			UnityEngine.Object local_rhs = default(UnityEngine.Object);
 
-			object o;
 			// op_Inequality is a separate static method from op_Equality. Keeping == does not keep
 			// !=, so this stub references != on its own. With both operands null it would give
 			// false.
 			_ = local_lhs != local_rhs;
 
 			var StaticFunctionInvoker_UnityEngine_Object_UnityEngine_Object_System_Boolean = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			o = StaticFunctionInvoker_UnityEngine_Object_UnityEngine_Object_System_Boolean.Invoke(null, local_lhs, local_rhs);
+			StaticFunctionInvoker_UnityEngine_Object_UnityEngine_Object_System_Boolean.Invoke(null, local_lhs, local_rhs);
 			StaticFunctionInvoker_UnityEngine_Object_UnityEngine_Object_System_Boolean.Invoke(null);
 		}
 
@@ -79,7 +74,6 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object local_exists = default(UnityEngine.Object);
 
-			object o;
 			// The cast goes through UnityEngine.Object's conversion to bool, which is what a
 			// graph's true/false check on an engine object uses. With a null operand, as here, it
 			// gives false. In Unity it also gives false for an object that has been destroyed
@@ -90,7 +84,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			// bool>. It is a different closed type from the two-operand one used by the equality
 			// stubs, so it has to be named in its own right.
 			var StaticFunctionInvoker_UnityEngine_Object_System_Boolean = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-			o = StaticFunctionInvoker_UnityEngine_Object_System_Boolean.Invoke(null, local_exists);
+			StaticFunctionInvoker_UnityEngine_Object_System_Boolean.Invoke(null, local_exists);
 			StaticFunctionInvoker_UnityEngine_Object_System_Boolean.Invoke(null);
 		}
 
@@ -106,11 +100,10 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object local_lhs = default(UnityEngine.Object);
 			UnityEngine.Object local_rhs = default(UnityEngine.Object);
 
-			object o;
 			_ = local_lhs == local_rhs;
 
 			var StaticFunctionInvoker_UnityEngine_Object_UnityEngine_Object_System_Boolean = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			o = StaticFunctionInvoker_UnityEngine_Object_UnityEngine_Object_System_Boolean.Invoke(null, local_lhs, local_rhs);
+			StaticFunctionInvoker_UnityEngine_Object_UnityEngine_Object_System_Boolean.Invoke(null, local_lhs, local_rhs);
 			StaticFunctionInvoker_UnityEngine_Object_UnityEngine_Object_System_Boolean.Invoke(null);
 		}
 
@@ -120,11 +113,10 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object local_lhs = default(UnityEngine.Object);
 			UnityEngine.Object local_rhs = default(UnityEngine.Object);
 
-			object o;
 			_ = local_lhs != local_rhs;
 
 			var StaticFunctionInvoker_UnityEngine_Object_UnityEngine_Object_System_Boolean = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			o = StaticFunctionInvoker_UnityEngine_Object_UnityEngine_Object_System_Boolean.Invoke(null, local_lhs, local_rhs);
+			StaticFunctionInvoker_UnityEngine_Object_UnityEngine_Object_System_Boolean.Invoke(null, local_lhs, local_rhs);
 			StaticFunctionInvoker_UnityEngine_Object_UnityEngine_Object_System_Boolean.Invoke(null);
 		}
 
@@ -133,11 +125,10 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object local_exists = default(UnityEngine.Object);
 
-			object o;
 			_ = (bool) local_exists;
 
 			var StaticFunctionInvoker_UnityEngine_Object_System_Boolean = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-			o = StaticFunctionInvoker_UnityEngine_Object_System_Boolean.Invoke(null, local_exists);
+			StaticFunctionInvoker_UnityEngine_Object_System_Boolean.Invoke(null, local_exists);
 			StaticFunctionInvoker_UnityEngine_Object_System_Boolean.Invoke(null);
 		}
 
@@ -147,11 +138,10 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object local_lhs = default(UnityEngine.Object);
 			UnityEngine.Object local_rhs = default(UnityEngine.Object);
 
-			object o;
 			_ = local_lhs == local_rhs;
 
 			var StaticFunctionInvoker_UnityEngine_Object_UnityEngine_Object_System_Boolean = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			o = StaticFunctionInvoker_UnityEngine_Object_UnityEngine_Object_System_Boolean.Invoke(null, local_lhs, local_rhs);
+			StaticFunctionInvoker_UnityEngine_Object_UnityEngine_Object_System_Boolean.Invoke(null, local_lhs, local_rhs);
 			StaticFunctionInvoker_UnityEngine_Object_UnityEngine_Object_System_Boolean.Invoke(null);
 		}
 
@@ -161,11 +151,10 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object local_lhs = default(UnityEngine.Object);
 			UnityEngine.Object local_rhs = default(UnityEngine.Object);
 
-			object o;
 			_ = local_lhs != local_rhs;
 
 			var StaticFunctionInvoker_UnityEngine_Object_UnityEngine_Object_System_Boolean = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			o = StaticFunctionInvoker_UnityEngine_Object_UnityEngine_Object_System_Boolean.Invoke(null, local_lhs, local_rhs);
+			StaticFunctionInvoker_UnityEngine_Object_UnityEngine_Object_System_Boolean.Invoke(null, local_lhs, local_rhs);
 			StaticFunctionInvoker_UnityEngine_Object_UnityEngine_Object_System_Boolean.Invoke(null);
 		}
 
@@ -174,11 +163,10 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object local_exists = default(UnityEngine.Object);
 
-			object o;
 			_ = (bool) local_exists;
 
 			var StaticFunctionInvoker_UnityEngine_Object_System_Boolean = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-			o = StaticFunctionInvoker_UnityEngine_Object_System_Boolean.Invoke(null, local_exists);
+			StaticFunctionInvoker_UnityEngine_Object_System_Boolean.Invoke(null, local_exists);
 			StaticFunctionInvoker_UnityEngine_Object_System_Boolean.Invoke(null);
 		}
 
@@ -188,11 +176,10 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object local_lhs = default(UnityEngine.Object);
 			UnityEngine.Object local_rhs = default(UnityEngine.Object);
 
-			object o;
 			_ = local_lhs == local_rhs;
 
 			var StaticFunctionInvoker_UnityEngine_Object_UnityEngine_Object_System_Boolean = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			o = StaticFunctionInvoker_UnityEngine_Object_UnityEngine_Object_System_Boolean.Invoke(null, local_lhs, local_rhs);
+			StaticFunctionInvoker_UnityEngine_Object_UnityEngine_Object_System_Boolean.Invoke(null, local_lhs, local_rhs);
 			StaticFunctionInvoker_UnityEngine_Object_UnityEngine_Object_System_Boolean.Invoke(null);
 		}
 
@@ -202,11 +189,10 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object local_lhs = default(UnityEngine.Object);
 			UnityEngine.Object local_rhs = default(UnityEngine.Object);
 
-			object o;
 			_ = local_lhs != local_rhs;
 
 			var StaticFunctionInvoker_UnityEngine_Object_UnityEngine_Object_System_Boolean = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			o = StaticFunctionInvoker_UnityEngine_Object_UnityEngine_Object_System_Boolean.Invoke(null, local_lhs, local_rhs);
+			StaticFunctionInvoker_UnityEngine_Object_UnityEngine_Object_System_Boolean.Invoke(null, local_lhs, local_rhs);
 			StaticFunctionInvoker_UnityEngine_Object_UnityEngine_Object_System_Boolean.Invoke(null);
 		}
 
@@ -215,11 +201,10 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object local_exists = default(UnityEngine.Object);
 
-			object o;
 			_ = (bool) local_exists;
 
 			var StaticFunctionInvoker_UnityEngine_Object_System_Boolean = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-			o = StaticFunctionInvoker_UnityEngine_Object_System_Boolean.Invoke(null, local_exists);
+			StaticFunctionInvoker_UnityEngine_Object_System_Boolean.Invoke(null, local_exists);
 			StaticFunctionInvoker_UnityEngine_Object_System_Boolean.Invoke(null);
 		}
 
@@ -229,11 +214,10 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object local_lhs = default(UnityEngine.Object);
 			UnityEngine.Object local_rhs = default(UnityEngine.Object);
 
-			object o;
 			_ = local_lhs == local_rhs;
 
 			var StaticFunctionInvoker_UnityEngine_Object_UnityEngine_Object_System_Boolean = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			o = StaticFunctionInvoker_UnityEngine_Object_UnityEngine_Object_System_Boolean.Invoke(null, local_lhs, local_rhs);
+			StaticFunctionInvoker_UnityEngine_Object_UnityEngine_Object_System_Boolean.Invoke(null, local_lhs, local_rhs);
 			StaticFunctionInvoker_UnityEngine_Object_UnityEngine_Object_System_Boolean.Invoke(null);
 		}
 
@@ -243,11 +227,10 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object local_lhs = default(UnityEngine.Object);
 			UnityEngine.Object local_rhs = default(UnityEngine.Object);
 
-			object o;
 			_ = local_lhs != local_rhs;
 
 			var StaticFunctionInvoker_UnityEngine_Object_UnityEngine_Object_System_Boolean = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			o = StaticFunctionInvoker_UnityEngine_Object_UnityEngine_Object_System_Boolean.Invoke(null, local_lhs, local_rhs);
+			StaticFunctionInvoker_UnityEngine_Object_UnityEngine_Object_System_Boolean.Invoke(null, local_lhs, local_rhs);
 			StaticFunctionInvoker_UnityEngine_Object_UnityEngine_Object_System_Boolean.Invoke(null);
 		}
 
@@ -256,11 +239,10 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object local_exists = default(UnityEngine.Object);
 
-			object o;
 			_ = (bool) local_exists;
 
 			var StaticFunctionInvoker_UnityEngine_Object_System_Boolean = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-			o = StaticFunctionInvoker_UnityEngine_Object_System_Boolean.Invoke(null, local_exists);
+			StaticFunctionInvoker_UnityEngine_Object_System_Boolean.Invoke(null, local_exists);
 			StaticFunctionInvoker_UnityEngine_Object_System_Boolean.Invoke(null);
 		}
 
@@ -270,11 +252,10 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object local_lhs = default(UnityEngine.Object);
 			UnityEngine.Object local_rhs = default(UnityEngine.Object);
 
-			object o;
 			_ = local_lhs == local_rhs;
 
 			var StaticFunctionInvoker_UnityEngine_Object_UnityEngine_Object_System_Boolean = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			o = StaticFunctionInvoker_UnityEngine_Object_UnityEngine_Object_System_Boolean.Invoke(null, local_lhs, local_rhs);
+			StaticFunctionInvoker_UnityEngine_Object_UnityEngine_Object_System_Boolean.Invoke(null, local_lhs, local_rhs);
 			StaticFunctionInvoker_UnityEngine_Object_UnityEngine_Object_System_Boolean.Invoke(null);
 		}
 
@@ -284,11 +265,10 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object local_lhs = default(UnityEngine.Object);
 			UnityEngine.Object local_rhs = default(UnityEngine.Object);
 
-			object o;
 			_ = local_lhs != local_rhs;
 
 			var StaticFunctionInvoker_UnityEngine_Object_UnityEngine_Object_System_Boolean = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			o = StaticFunctionInvoker_UnityEngine_Object_UnityEngine_Object_System_Boolean.Invoke(null, local_lhs, local_rhs);
+			StaticFunctionInvoker_UnityEngine_Object_UnityEngine_Object_System_Boolean.Invoke(null, local_lhs, local_rhs);
 			StaticFunctionInvoker_UnityEngine_Object_UnityEngine_Object_System_Boolean.Invoke(null);
 		}
 
@@ -297,11 +277,10 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object local_exists = default(UnityEngine.Object);
 
-			object o;
 			_ = (bool) local_exists;
 
 			var StaticFunctionInvoker_UnityEngine_Object_System_Boolean = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-			o = StaticFunctionInvoker_UnityEngine_Object_System_Boolean.Invoke(null, local_exists);
+			StaticFunctionInvoker_UnityEngine_Object_System_Boolean.Invoke(null, local_exists);
 			StaticFunctionInvoker_UnityEngine_Object_System_Boolean.Invoke(null);
 		}
 
@@ -311,11 +290,10 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object local_lhs = default(UnityEngine.Object);
 			UnityEngine.Object local_rhs = default(UnityEngine.Object);
 
-			object o;
 			_ = local_lhs == local_rhs;
 
 			var StaticFunctionInvoker_UnityEngine_Object_UnityEngine_Object_System_Boolean = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			o = StaticFunctionInvoker_UnityEngine_Object_UnityEngine_Object_System_Boolean.Invoke(null, local_lhs, local_rhs);
+			StaticFunctionInvoker_UnityEngine_Object_UnityEngine_Object_System_Boolean.Invoke(null, local_lhs, local_rhs);
 			StaticFunctionInvoker_UnityEngine_Object_UnityEngine_Object_System_Boolean.Invoke(null);
 		}
 
@@ -325,11 +303,10 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object local_lhs = default(UnityEngine.Object);
 			UnityEngine.Object local_rhs = default(UnityEngine.Object);
 
-			object o;
 			_ = local_lhs != local_rhs;
 
 			var StaticFunctionInvoker_UnityEngine_Object_UnityEngine_Object_System_Boolean = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			o = StaticFunctionInvoker_UnityEngine_Object_UnityEngine_Object_System_Boolean.Invoke(null, local_lhs, local_rhs);
+			StaticFunctionInvoker_UnityEngine_Object_UnityEngine_Object_System_Boolean.Invoke(null, local_lhs, local_rhs);
 			StaticFunctionInvoker_UnityEngine_Object_UnityEngine_Object_System_Boolean.Invoke(null);
 		}
 
@@ -338,11 +315,10 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object local_exists = default(UnityEngine.Object);
 
-			object o;
 			_ = (bool) local_exists;
 
 			var StaticFunctionInvoker_UnityEngine_Object_System_Boolean = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-			o = StaticFunctionInvoker_UnityEngine_Object_System_Boolean.Invoke(null, local_exists);
+			StaticFunctionInvoker_UnityEngine_Object_System_Boolean.Invoke(null, local_exists);
 			StaticFunctionInvoker_UnityEngine_Object_System_Boolean.Invoke(null);
 		}
 
@@ -352,11 +328,10 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object local_lhs = default(UnityEngine.Object);
 			UnityEngine.Object local_rhs = default(UnityEngine.Object);
 
-			object o;
 			_ = local_lhs == local_rhs;
 
 			var StaticFunctionInvoker_UnityEngine_Object_UnityEngine_Object_System_Boolean = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			o = StaticFunctionInvoker_UnityEngine_Object_UnityEngine_Object_System_Boolean.Invoke(null, local_lhs, local_rhs);
+			StaticFunctionInvoker_UnityEngine_Object_UnityEngine_Object_System_Boolean.Invoke(null, local_lhs, local_rhs);
 			StaticFunctionInvoker_UnityEngine_Object_UnityEngine_Object_System_Boolean.Invoke(null);
 		}
 
@@ -366,11 +341,10 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object local_lhs = default(UnityEngine.Object);
 			UnityEngine.Object local_rhs = default(UnityEngine.Object);
 
-			object o;
 			_ = local_lhs != local_rhs;
 
 			var StaticFunctionInvoker_UnityEngine_Object_UnityEngine_Object_System_Boolean = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			o = StaticFunctionInvoker_UnityEngine_Object_UnityEngine_Object_System_Boolean.Invoke(null, local_lhs, local_rhs);
+			StaticFunctionInvoker_UnityEngine_Object_UnityEngine_Object_System_Boolean.Invoke(null, local_lhs, local_rhs);
 			StaticFunctionInvoker_UnityEngine_Object_UnityEngine_Object_System_Boolean.Invoke(null);
 		}
 
@@ -379,11 +353,10 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object local_exists = default(UnityEngine.Object);
 
-			object o;
 			_ = (bool) local_exists;
 
 			var StaticFunctionInvoker_UnityEngine_Object_System_Boolean = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-			o = StaticFunctionInvoker_UnityEngine_Object_System_Boolean.Invoke(null, local_exists);
+			StaticFunctionInvoker_UnityEngine_Object_System_Boolean.Invoke(null, local_exists);
 			StaticFunctionInvoker_UnityEngine_Object_System_Boolean.Invoke(null);
 		}
 
@@ -393,11 +366,10 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object local_lhs = default(UnityEngine.Object);
 			UnityEngine.Object local_rhs = default(UnityEngine.Object);
 
-			object o;
 			_ = local_lhs == local_rhs;
 
 			var StaticFunctionInvoker_UnityEngine_Object_UnityEngine_Object_System_Boolean = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			o = StaticFunctionInvoker_UnityEngine_Object_UnityEngine_Object_System_Boolean.Invoke(null, local_lhs, local_rhs);
+			StaticFunctionInvoker_UnityEngine_Object_UnityEngine_Object_System_Boolean.Invoke(null, local_lhs, local_rhs);
 			StaticFunctionInvoker_UnityEngine_Object_UnityEngine_Object_System_Boolean.Invoke(null);
 		}
 
@@ -407,11 +379,10 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object local_lhs = default(UnityEngine.Object);
 			UnityEngine.Object local_rhs = default(UnityEngine.Object);
 
-			object o;
 			_ = local_lhs != local_rhs;
 
 			var StaticFunctionInvoker_UnityEngine_Object_UnityEngine_Object_System_Boolean = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			o = StaticFunctionInvoker_UnityEngine_Object_UnityEngine_Object_System_Boolean.Invoke(null, local_lhs, local_rhs);
+			StaticFunctionInvoker_UnityEngine_Object_UnityEngine_Object_System_Boolean.Invoke(null, local_lhs, local_rhs);
 			StaticFunctionInvoker_UnityEngine_Object_UnityEngine_Object_System_Boolean.Invoke(null);
 		}
 
@@ -420,11 +391,10 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object local_exists = default(UnityEngine.Object);
 
-			object o;
 			_ = (bool) local_exists;
 
 			var StaticFunctionInvoker_UnityEngine_Object_System_Boolean = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-			o = StaticFunctionInvoker_UnityEngine_Object_System_Boolean.Invoke(null, local_exists);
+			StaticFunctionInvoker_UnityEngine_Object_System_Boolean.Invoke(null, local_exists);
 			StaticFunctionInvoker_UnityEngine_Object_System_Boolean.Invoke(null);
 		}
 
@@ -434,11 +404,10 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object local_lhs = default(UnityEngine.Object);
 			UnityEngine.Object local_rhs = default(UnityEngine.Object);
 
-			object o;
 			_ = local_lhs == local_rhs;
 
 			var StaticFunctionInvoker_UnityEngine_Object_UnityEngine_Object_System_Boolean = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			o = StaticFunctionInvoker_UnityEngine_Object_UnityEngine_Object_System_Boolean.Invoke(null, local_lhs, local_rhs);
+			StaticFunctionInvoker_UnityEngine_Object_UnityEngine_Object_System_Boolean.Invoke(null, local_lhs, local_rhs);
 			StaticFunctionInvoker_UnityEngine_Object_UnityEngine_Object_System_Boolean.Invoke(null);
 		}
 
@@ -448,11 +417,10 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object local_lhs = default(UnityEngine.Object);
 			UnityEngine.Object local_rhs = default(UnityEngine.Object);
 
-			object o;
 			_ = local_lhs != local_rhs;
 
 			var StaticFunctionInvoker_UnityEngine_Object_UnityEngine_Object_System_Boolean = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			o = StaticFunctionInvoker_UnityEngine_Object_UnityEngine_Object_System_Boolean.Invoke(null, local_lhs, local_rhs);
+			StaticFunctionInvoker_UnityEngine_Object_UnityEngine_Object_System_Boolean.Invoke(null, local_lhs, local_rhs);
 			StaticFunctionInvoker_UnityEngine_Object_UnityEngine_Object_System_Boolean.Invoke(null);
 		}
 
@@ -461,11 +429,10 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object local_exists = default(UnityEngine.Object);
 
-			object o;
 			_ = (bool) local_exists;
 
 			var StaticFunctionInvoker_UnityEngine_Object_System_Boolean = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-			o = StaticFunctionInvoker_UnityEngine_Object_System_Boolean.Invoke(null, local_exists);
+			StaticFunctionInvoker_UnityEngine_Object_System_Boolean.Invoke(null, local_exists);
 			StaticFunctionInvoker_UnityEngine_Object_System_Boolean.Invoke(null);
 		}
 
@@ -475,11 +442,10 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object local_lhs = default(UnityEngine.Object);
 			UnityEngine.Object local_rhs = default(UnityEngine.Object);
 
-			object o;
 			_ = local_lhs == local_rhs;
 
 			var StaticFunctionInvoker_UnityEngine_Object_UnityEngine_Object_System_Boolean = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			o = StaticFunctionInvoker_UnityEngine_Object_UnityEngine_Object_System_Boolean.Invoke(null, local_lhs, local_rhs);
+			StaticFunctionInvoker_UnityEngine_Object_UnityEngine_Object_System_Boolean.Invoke(null, local_lhs, local_rhs);
 			StaticFunctionInvoker_UnityEngine_Object_UnityEngine_Object_System_Boolean.Invoke(null);
 		}
 
@@ -489,11 +455,10 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object local_lhs = default(UnityEngine.Object);
 			UnityEngine.Object local_rhs = default(UnityEngine.Object);
 
-			object o;
 			_ = local_lhs != local_rhs;
 
 			var StaticFunctionInvoker_UnityEngine_Object_UnityEngine_Object_System_Boolean = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			o = StaticFunctionInvoker_UnityEngine_Object_UnityEngine_Object_System_Boolean.Invoke(null, local_lhs, local_rhs);
+			StaticFunctionInvoker_UnityEngine_Object_UnityEngine_Object_System_Boolean.Invoke(null, local_lhs, local_rhs);
 			StaticFunctionInvoker_UnityEngine_Object_UnityEngine_Object_System_Boolean.Invoke(null);
 		}
 
@@ -502,11 +467,10 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object local_exists = default(UnityEngine.Object);
 
-			object o;
 			_ = (bool) local_exists;
 
 			var StaticFunctionInvoker_UnityEngine_Object_System_Boolean = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-			o = StaticFunctionInvoker_UnityEngine_Object_System_Boolean.Invoke(null, local_exists);
+			StaticFunctionInvoker_UnityEngine_Object_System_Boolean.Invoke(null, local_exists);
 			StaticFunctionInvoker_UnityEngine_Object_System_Boolean.Invoke(null);
 		}
 
@@ -516,11 +480,10 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object local_lhs = default(UnityEngine.Object);
 			UnityEngine.Object local_rhs = default(UnityEngine.Object);
 
-			object o;
 			_ = local_lhs == local_rhs;
 
 			var StaticFunctionInvoker_UnityEngine_Object_UnityEngine_Object_System_Boolean = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			o = StaticFunctionInvoker_UnityEngine_Object_UnityEngine_Object_System_Boolean.Invoke(null, local_lhs, local_rhs);
+			StaticFunctionInvoker_UnityEngine_Object_UnityEngine_Object_System_Boolean.Invoke(null, local_lhs, local_rhs);
 			StaticFunctionInvoker_UnityEngine_Object_UnityEngine_Object_System_Boolean.Invoke(null);
 		}
 
@@ -530,11 +493,10 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object local_lhs = default(UnityEngine.Object);
 			UnityEngine.Object local_rhs = default(UnityEngine.Object);
 
-			object o;
 			_ = local_lhs != local_rhs;
 
 			var StaticFunctionInvoker_UnityEngine_Object_UnityEngine_Object_System_Boolean = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			o = StaticFunctionInvoker_UnityEngine_Object_UnityEngine_Object_System_Boolean.Invoke(null, local_lhs, local_rhs);
+			StaticFunctionInvoker_UnityEngine_Object_UnityEngine_Object_System_Boolean.Invoke(null, local_lhs, local_rhs);
 			StaticFunctionInvoker_UnityEngine_Object_UnityEngine_Object_System_Boolean.Invoke(null);
 		}
 
@@ -543,11 +505,10 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object local_exists = default(UnityEngine.Object);
 
-			object o;
 			_ = (bool) local_exists;
 
 			var StaticFunctionInvoker_UnityEngine_Object_System_Boolean = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-			o = StaticFunctionInvoker_UnityEngine_Object_System_Boolean.Invoke(null, local_exists);
+			StaticFunctionInvoker_UnityEngine_Object_System_Boolean.Invoke(null, local_exists);
 			StaticFunctionInvoker_UnityEngine_Object_System_Boolean.Invoke(null);
 		}
 
@@ -557,11 +518,10 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object local_lhs = default(UnityEngine.Object);
 			UnityEngine.Object local_rhs = default(UnityEngine.Object);
 
-			object o;
 			_ = local_lhs == local_rhs;
 
 			var StaticFunctionInvoker_UnityEngine_Object_UnityEngine_Object_System_Boolean = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			o = StaticFunctionInvoker_UnityEngine_Object_UnityEngine_Object_System_Boolean.Invoke(null, local_lhs, local_rhs);
+			StaticFunctionInvoker_UnityEngine_Object_UnityEngine_Object_System_Boolean.Invoke(null, local_lhs, local_rhs);
 			StaticFunctionInvoker_UnityEngine_Object_UnityEngine_Object_System_Boolean.Invoke(null);
 		}
 
@@ -571,11 +531,10 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object local_lhs = default(UnityEngine.Object);
 			UnityEngine.Object local_rhs = default(UnityEngine.Object);
 
-			object o;
 			_ = local_lhs != local_rhs;
 
 			var StaticFunctionInvoker_UnityEngine_Object_UnityEngine_Object_System_Boolean = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			o = StaticFunctionInvoker_UnityEngine_Object_UnityEngine_Object_System_Boolean.Invoke(null, local_lhs, local_rhs);
+			StaticFunctionInvoker_UnityEngine_Object_UnityEngine_Object_System_Boolean.Invoke(null, local_lhs, local_rhs);
 			StaticFunctionInvoker_UnityEngine_Object_UnityEngine_Object_System_Boolean.Invoke(null);
 		}
 
@@ -584,11 +543,10 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object local_exists = default(UnityEngine.Object);
 
-			object o;
 			_ = (bool) local_exists;
 
 			var StaticFunctionInvoker_UnityEngine_Object_System_Boolean = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-			o = StaticFunctionInvoker_UnityEngine_Object_System_Boolean.Invoke(null, local_exists);
+			StaticFunctionInvoker_UnityEngine_Object_System_Boolean.Invoke(null, local_exists);
 			StaticFunctionInvoker_UnityEngine_Object_System_Boolean.Invoke(null);
 		}
 
@@ -598,11 +556,10 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object local_lhs = default(UnityEngine.Object);
 			UnityEngine.Object local_rhs = default(UnityEngine.Object);
 
-			object o;
 			_ = local_lhs == local_rhs;
 
 			var StaticFunctionInvoker_UnityEngine_Object_UnityEngine_Object_System_Boolean = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			o = StaticFunctionInvoker_UnityEngine_Object_UnityEngine_Object_System_Boolean.Invoke(null, local_lhs, local_rhs);
+			StaticFunctionInvoker_UnityEngine_Object_UnityEngine_Object_System_Boolean.Invoke(null, local_lhs, local_rhs);
 			StaticFunctionInvoker_UnityEngine_Object_UnityEngine_Object_System_Boolean.Invoke(null);
 		}
 
@@ -612,11 +569,10 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object local_lhs = default(UnityEngine.Object);
 			UnityEngine.Object local_rhs = default(UnityEngine.Object);
 
-			object o;
 			_ = local_lhs != local_rhs;
 
 			var StaticFunctionInvoker_UnityEngine_Object_UnityEngine_Object_System_Boolean = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			o = StaticFunctionInvoker_UnityEngine_Object_UnityEngine_Object_System_Boolean.Invoke(null, local_lhs, local_rhs);
+			StaticFunctionInvoker_UnityEngine_Object_UnityEngine_Object_System_Boolean.Invoke(null, local_lhs, local_rhs);
 			StaticFunctionInvoker_UnityEngine_Object_UnityEngine_Object_System_Boolean.Invoke(null);
 		}
 
@@ -630,11 +586,10 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object local_exists = default(UnityEngine.Object);
 
-			object o;
 			_ = (bool) local_exists;
 
 			var StaticFunctionInvoker_UnityEngine_Object_System_Boolean = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-			o = StaticFunctionInvoker_UnityEngine_Object_System_Boolean.Invoke(null, local_exists);
+			StaticFunctionInvoker_UnityEngine_Object_System_Boolean.Invoke(null, local_exists);
 			StaticFunctionInvoker_UnityEngine_Object_System_Boolean.Invoke(null);
 		}
 
@@ -644,11 +599,10 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object local_lhs = default(UnityEngine.Object);
 			UnityEngine.Object local_rhs = default(UnityEngine.Object);
 
-			object o;
 			_ = local_lhs == local_rhs;
 
 			var StaticFunctionInvoker_UnityEngine_Object_UnityEngine_Object_System_Boolean = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			o = StaticFunctionInvoker_UnityEngine_Object_UnityEngine_Object_System_Boolean.Invoke(null, local_lhs, local_rhs);
+			StaticFunctionInvoker_UnityEngine_Object_UnityEngine_Object_System_Boolean.Invoke(null, local_lhs, local_rhs);
 			StaticFunctionInvoker_UnityEngine_Object_UnityEngine_Object_System_Boolean.Invoke(null);
 		}
 
@@ -658,11 +612,10 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object local_lhs = default(UnityEngine.Object);
 			UnityEngine.Object local_rhs = default(UnityEngine.Object);
 
-			object o;
 			_ = local_lhs != local_rhs;
 
 			var StaticFunctionInvoker_UnityEngine_Object_UnityEngine_Object_System_Boolean = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			o = StaticFunctionInvoker_UnityEngine_Object_UnityEngine_Object_System_Boolean.Invoke(null, local_lhs, local_rhs);
+			StaticFunctionInvoker_UnityEngine_Object_UnityEngine_Object_System_Boolean.Invoke(null, local_lhs, local_rhs);
 			StaticFunctionInvoker_UnityEngine_Object_UnityEngine_Object_System_Boolean.Invoke(null);
 		}
 
@@ -671,11 +624,10 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object local_exists = default(UnityEngine.Object);
 
-			object o;
 			_ = (bool) local_exists;
 
 			var StaticFunctionInvoker_UnityEngine_Object_System_Boolean = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-			o = StaticFunctionInvoker_UnityEngine_Object_System_Boolean.Invoke(null, local_exists);
+			StaticFunctionInvoker_UnityEngine_Object_System_Boolean.Invoke(null, local_exists);
 			StaticFunctionInvoker_UnityEngine_Object_System_Boolean.Invoke(null);
 		}
 
@@ -685,11 +637,10 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object local_lhs = default(UnityEngine.Object);
 			UnityEngine.Object local_rhs = default(UnityEngine.Object);
 
-			object o;
 			_ = local_lhs == local_rhs;
 
 			var StaticFunctionInvoker_UnityEngine_Object_UnityEngine_Object_System_Boolean = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			o = StaticFunctionInvoker_UnityEngine_Object_UnityEngine_Object_System_Boolean.Invoke(null, local_lhs, local_rhs);
+			StaticFunctionInvoker_UnityEngine_Object_UnityEngine_Object_System_Boolean.Invoke(null, local_lhs, local_rhs);
 			StaticFunctionInvoker_UnityEngine_Object_UnityEngine_Object_System_Boolean.Invoke(null);
 		}
 
@@ -699,11 +650,10 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object local_lhs = default(UnityEngine.Object);
 			UnityEngine.Object local_rhs = default(UnityEngine.Object);
 
-			object o;
 			_ = local_lhs != local_rhs;
 
 			var StaticFunctionInvoker_UnityEngine_Object_UnityEngine_Object_System_Boolean = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			o = StaticFunctionInvoker_UnityEngine_Object_UnityEngine_Object_System_Boolean.Invoke(null, local_lhs, local_rhs);
+			StaticFunctionInvoker_UnityEngine_Object_UnityEngine_Object_System_Boolean.Invoke(null, local_lhs, local_rhs);
 			StaticFunctionInvoker_UnityEngine_Object_UnityEngine_Object_System_Boolean.Invoke(null);
 		}
 
@@ -716,11 +666,10 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object local_exists = default(UnityEngine.Object);
 
-			object o;
 			_ = (bool) local_exists;
 
 			var StaticFunctionInvoker_UnityEngine_Object_System_Boolean = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-			o = StaticFunctionInvoker_UnityEngine_Object_System_Boolean.Invoke(null, local_exists);
+			StaticFunctionInvoker_UnityEngine_Object_System_Boolean.Invoke(null, local_exists);
 			StaticFunctionInvoker_UnityEngine_Object_System_Boolean.Invoke(null);
 		}
 
@@ -730,11 +679,10 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object local_lhs = default(UnityEngine.Object);
 			UnityEngine.Object local_rhs = default(UnityEngine.Object);
 
-			object o;
 			_ = local_lhs == local_rhs;
 
 			var StaticFunctionInvoker_UnityEngine_Object_UnityEngine_Object_System_Boolean = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			o = StaticFunctionInvoker_UnityEngine_Object_UnityEngine_Object_System_Boolean.Invoke(null, local_lhs, local_rhs);
+			StaticFunctionInvoker_UnityEngine_Object_UnityEngine_Object_System_Boolean.Invoke(null, local_lhs, local_rhs);
 			StaticFunctionInvoker_UnityEngine_Object_UnityEngine_Object_System_Boolean.Invoke(null);
 		}
 
@@ -744,11 +692,10 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object local_lhs = default(UnityEngine.Object);
 			UnityEngine.Object local_rhs = default(UnityEngine.Object);
 
-			object o;
 			_ = local_lhs != local_rhs;
 
 			var StaticFunctionInvoker_UnityEngine_Object_UnityEngine_Object_System_Boolean = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			o = StaticFunctionInvoker_UnityEngine_Object_UnityEngine_Object_System_Boolean.Invoke(null, local_lhs, local_rhs);
+			StaticFunctionInvoker_UnityEngine_Object_UnityEngine_Object_System_Boolean.Invoke(null, local_lhs, local_rhs);
 			StaticFunctionInvoker_UnityEngine_Object_UnityEngine_Object_System_Boolean.Invoke(null);
 		}
 
@@ -757,11 +704,10 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object local_exists = default(UnityEngine.Object);
 
-			object o;
 			_ = (bool) local_exists;
 
 			var StaticFunctionInvoker_UnityEngine_Object_System_Boolean = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-			o = StaticFunctionInvoker_UnityEngine_Object_System_Boolean.Invoke(null, local_exists);
+			StaticFunctionInvoker_UnityEngine_Object_System_Boolean.Invoke(null, local_exists);
 			StaticFunctionInvoker_UnityEngine_Object_System_Boolean.Invoke(null);
 		}
 
@@ -771,11 +717,10 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object local_lhs = default(UnityEngine.Object);
 			UnityEngine.Object local_rhs = default(UnityEngine.Object);
 
-			object o;
 			_ = local_lhs == local_rhs;
 
 			var StaticFunctionInvoker_UnityEngine_Object_UnityEngine_Object_System_Boolean = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			o = StaticFunctionInvoker_UnityEngine_Object_UnityEngine_Object_System_Boolean.Invoke(null, local_lhs, local_rhs);
+			StaticFunctionInvoker_UnityEngine_Object_UnityEngine_Object_System_Boolean.Invoke(null, local_lhs, local_rhs);
 			StaticFunctionInvoker_UnityEngine_Object_UnityEngine_Object_System_Boolean.Invoke(null);
 		}
 
@@ -785,11 +730,10 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object local_lhs = default(UnityEngine.Object);
 			UnityEngine.Object local_rhs = default(UnityEngine.Object);
 
-			object o;
 			_ = local_lhs != local_rhs;
 
 			var StaticFunctionInvoker_UnityEngine_Object_UnityEngine_Object_System_Boolean = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			o = StaticFunctionInvoker_UnityEngine_Object_UnityEngine_Object_System_Boolean.Invoke(null, local_lhs, local_rhs);
+			StaticFunctionInvoker_UnityEngine_Object_UnityEngine_Object_System_Boolean.Invoke(null, local_lhs, local_rhs);
 			StaticFunctionInvoker_UnityEngine_Object_UnityEngine_Object_System_Boolean.Invoke(null);
 		}
 
@@ -798,11 +742,10 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object local_exists = default(UnityEngine.Object);
 
-			object o;
 			_ = (bool) local_exists;
 
 			var StaticFunctionInvoker_UnityEngine_Object_System_Boolean = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-			o = StaticFunctionInvoker_UnityEngine_Object_System_Boolean.Invoke(null, local_exists);
+			StaticFunctionInvoker_UnityEngine_Object_System_Boolean.Invoke(null, local_exists);
 			StaticFunctionInvoker_UnityEngine_Object_System_Boolean.Invoke(null);
 		}
 
@@ -812,11 +755,10 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object local_lhs = default(UnityEngine.Object);
 			UnityEngine.Object local_rhs = default(UnityEngine.Object);
 
-			object o;
 			_ = local_lhs == local_rhs;
 
 			var StaticFunctionInvoker_UnityEngine_Object_UnityEngine_Object_System_Boolean = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			o = StaticFunctionInvoker_UnityEngine_Object_UnityEngine_Object_System_Boolean.Invoke(null, local_lhs, local_rhs);
+			StaticFunctionInvoker_UnityEngine_Object_UnityEngine_Object_System_Boolean.Invoke(null, local_lhs, local_rhs);
 			StaticFunctionInvoker_UnityEngine_Object_UnityEngine_Object_System_Boolean.Invoke(null);
 		}
 
@@ -826,11 +768,10 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object local_lhs = default(UnityEngine.Object);
 			UnityEngine.Object local_rhs = default(UnityEngine.Object);
 
-			object o;
 			_ = local_lhs != local_rhs;
 
 			var StaticFunctionInvoker_UnityEngine_Object_UnityEngine_Object_System_Boolean = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			o = StaticFunctionInvoker_UnityEngine_Object_UnityEngine_Object_System_Boolean.Invoke(null, local_lhs, local_rhs);
+			StaticFunctionInvoker_UnityEngine_Object_UnityEngine_Object_System_Boolean.Invoke(null, local_lhs, local_rhs);
 			StaticFunctionInvoker_UnityEngine_Object_UnityEngine_Object_System_Boolean.Invoke(null);
 		}
 
@@ -839,11 +780,10 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object local_exists = default(UnityEngine.Object);
 
-			object o;
 			_ = (bool) local_exists;
 
 			var StaticFunctionInvoker_UnityEngine_Object_System_Boolean = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-			o = StaticFunctionInvoker_UnityEngine_Object_System_Boolean.Invoke(null, local_exists);
+			StaticFunctionInvoker_UnityEngine_Object_System_Boolean.Invoke(null, local_exists);
 			StaticFunctionInvoker_UnityEngine_Object_System_Boolean.Invoke(null);
 		}
 
