@@ -790,7 +790,7 @@ namespace Unity.VisualScripting.Generated.Aot
             //test getter
             var a = p0.parent;
             //test setter
-            p0.parent = (Transform)null;
+            p0.parent = null;
             //cache field
             InstancePropertyAccessor<Transform, Transform> accessor = new InstancePropertyAccessor<Transform, Transform>(null);
             accessor.GetValue(null);
